@@ -5,31 +5,17 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using System.Web.Script.Serialization;
 using System.IO.Ports;
 using System.Drawing.Drawing2D;
 using MySql.Data.MySqlClient;
 using System.Data.OleDb;
 using System.Linq.Expressions;
 using System.Media;
-using PELBENIXSettingsControls;
-using PELBENIX_OpenGL_Class;
 using System.Security.Cryptography;
-using System.ServiceModel;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Runtime.Serialization.Formatters.Binary;
-using OpenTK;
-using OpenTK.Graphics;
-using OpenTK.Graphics.OpenGL;
-using PELBENIX_DLL_E1;
-using PELBENIX_DLL_E2;
-using BuforTransmisji;
 using Microsoft.Win32;
-using AxWMPLib;
-using WMPLib;
-using PELBENIX_OpenGL_Library;
-using static PELBENIX_Loger.LOG;
 
 
 

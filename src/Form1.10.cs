@@ -1,8 +1,4 @@
 using TalveRo.Properties;
-using LiveCharts;
-using LiveCharts.Configurations;
-using LiveCharts.Defaults;
-using LiveCharts.Wpf;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
@@ -680,7 +676,7 @@ namespace TalveRo
                 }
                 this.treeView1.Nodes[rowIndex].Nodes.Add("OnLine").Name = "OnLine=" + Convert.ToString(rowIndex);
                 // Signalled only after the grid row, module lists and tree branch are all built.
-                this.Wykonanie_Calego_Rx_Parse.Set();
+                Wykonanie_Calego_Rx_Parse.Set();
             }
         }
         /// <summary>
@@ -1054,7 +1050,7 @@ namespace TalveRo
         /// KomendyAT must hold at least 32 entries. With Nr = 32, timer3 is started on the tick
         /// that sends entry 30.
         /// </summary>
-        private void button8_Click_1(object sender, EventArgs e)
+        private void SzukajModulow_Click(object sender, EventArgs e)
         {
             this.richTextBox1.Clear();
             this.Nr = 0;

@@ -472,7 +472,7 @@ namespace TalveRo
                 }
                 // The database ID is looked up only under this status and when the internet check
                 // passes. Otherwise idOpenLocalProject is not assigned here.
-                if (SQL.statusPolaczenia == SQL.ConnectionStatus.BRAK_POLACZENIA && SQL.CheckInternetConnection())
+                if (SQL.statusPolaczenia == SQL.loginStatus.Loged && SQL.CheckInternetConnection())
                 {
                     // The project name, user and edit time together identify the project row, so
                     // the edit time string must be formatted the same way as when it was stored.

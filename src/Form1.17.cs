@@ -9,7 +9,6 @@ using System.Xml.Schema;
 using System.Windows.Markup;
 using System.Linq.Expressions;
 using MySql.Data.MySqlClient;
-using System.Windows.Media;
 using System.Windows;
 
 namespace TalveRo

@@ -1,5 +1,4 @@
 using Enumerable = System.Linq.Enumerable;
-using Ini;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

@@ -485,10 +485,10 @@ namespace TalveRo
             try
             {
                 // A full synchronisation runs only when no message is pending, the status is
-                // NotLoggedIn or NeedToSynchronize, and there is a connection. Otherwise, with
+                // Loged or NeedToSynchronize, and there is a connection. Otherwise, with
                 // autolog on, it only logs in again. If neither applies, sukc stays false and the
                 // button turns red.
-                if ((SQL.messageExist == false) && ((SQL.statusPolaczenia == SQL.loginStatus.NotLoggedIn) || (SQL.statusPolaczenia == SQL.loginStatus.NeedToSynchronize)) && connection)
+                if ((SQL.messageExist == false) && ((SQL.statusPolaczenia == SQL.loginStatus.Loged) || (SQL.statusPolaczenia == SQL.loginStatus.NeedToSynchronize)) && connection)
                 {
                     await Task.Run(() => SQL.MakeSynchronize(this));
                     sukc = true;

@@ -337,12 +337,11 @@ namespace TalveRo
             public string OpisModulu { get; set; }
 
             /// <summary>
-            /// These form structures stay null until assigned elsewhere, so code touching them must
-            /// handle null.
+            /// These form structures hold default values until assigned elsewhere.
             /// </summary>
-            public Form1.Modul.StrukturaFormularzaFunkcji StrukturaFunkcji = null;
-            public Form1.Modul.StrukturaFormularzaWejsc StrukturaWejsc = null;
-            public Form1.Modul.StrukturaFormularzaSekwencji StrukturaSekwencji = null;
+            public Form1.Modul.StrukturaFormularzaFunkcji StrukturaFunkcji;
+            public Form1.Modul.StrukturaFormularzaWejsc StrukturaWejsc;
+            public Form1.Modul.StrukturaFormularzaSekwencji StrukturaSekwencji;
 
             /// <summary>
             /// Field initialisers run for both constructors, so a new Modul always starts with

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using System.Windows.Controls;
 using MySql.Data.MySqlClient;
 using TalveRo;
-using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 namespace TalveRo
 {

@@ -63,6 +63,7 @@ namespace TalveRo
         public Int16 ID_MOD;
         public Int16 NR_FUN;
         private FTP_Config settingsForm;
+        private System.ComponentModel.IContainer components;
         
         [DllImport("user32.dll", EntryPoint = "SendMessage")]
         private static extern IntPtr SendMessage(IntPtr hWnd, uint Msg, int wParam, int lParam);
