@@ -1053,6 +1053,10 @@ namespace TalveRo
         private void SzukajModulow_Click(object sender, EventArgs e)
         {
             this.richTextBox1.Clear();
+            // The AT+Find replies append modules by id from 1, after the one root node.
+            this.oConfigList.Clear();
+            this.oListaModulow.Clear();
+            this.RysujDrzewo_z_oListModul();
             this.Nr = 0;
             for (int i = 1; i <= 32; i++)
             {

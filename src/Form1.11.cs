@@ -573,42 +573,41 @@ namespace TalveRo
 					tabControl1.Enabled = true;
 				}
 				
-				// The title is written by position 3 in the tab collection, so which page it lands
-				// on depends on the show and hide calls above. A node name matching none of these
-				// leaves the title unchanged.
+				// The title is written to the page selected above. A node name matching none of
+				// these leaves the title unchanged.
 				if(Jezyk_Polski.Checked)
 				{
 					if (Nazwa_Parametru == "Ustawienia")
-						tabControl1.TabPages[3].Text = "Ustawienia";
+						tabControl1.SelectedTab.Text = "Ustawienia";
 					if (Nazwa_Parametru == "Funkcja")
-						tabControl1.TabPages[3].Text = "Funkcja";
+						tabControl1.SelectedTab.Text = "Funkcja";
 					if (Nazwa_Parametru == "Sekwencja")
-						tabControl1.TabPages[3].Text = "Sekwencja";
+						tabControl1.SelectedTab.Text = "Sekwencja";
 					if (Nazwa_Parametru == "Logiki")
-						tabControl1.TabPages[3].Text = "Logika";
+						tabControl1.SelectedTab.Text = "Logika";
 					if (Nazwa_Parametru == "Czasy")
-						tabControl1.TabPages[3].Text = "Czasy";
+						tabControl1.SelectedTab.Text = "Czasy";
 					if (Nazwa_Parametru == "OnLine")
-						tabControl1.TabPages[3].Text = "OnLine";
+						tabControl1.SelectedTab.Text = "OnLine";
 					if (Nazwa_Parametru == "FunkcjaRoller")
-						tabControl1.TabPages[3].Text = "Funkcje";
+						tabControl1.SelectedTab.Text = "Funkcje";
 				}
 				if(Jezyk_Angielski.Checked)
 				{
 				    if (Nazwa_Parametru == "Ustawienia")
-						tabControl1.TabPages[3].Text = "Settings";
+						tabControl1.SelectedTab.Text = "Settings";
 					if (Nazwa_Parametru == "Funkcja")
-						tabControl1.TabPages[3].Text = "Functions";
+						tabControl1.SelectedTab.Text = "Functions";
 					if (Nazwa_Parametru == "Sekwencja")
-						tabControl1.TabPages[3].Text = "Sequences";
+						tabControl1.SelectedTab.Text = "Sequences";
 					if (Nazwa_Parametru == "Logiki")
-						tabControl1.TabPages[3].Text = "Logic";
+						tabControl1.SelectedTab.Text = "Logic";
 					if (Nazwa_Parametru == "Czasy")
-						tabControl1.TabPages[3].Text = "Time";
+						tabControl1.SelectedTab.Text = "Time";
 					if (Nazwa_Parametru == "OnLine")
-						tabControl1.TabPages[3].Text = "OnLine view";
+						tabControl1.SelectedTab.Text = "OnLine view";
 					if (Nazwa_Parametru == "FunkcjaRoller")
-						tabControl1.TabPages[3].Text = "Functions";
+						tabControl1.SelectedTab.Text = "Functions";
 				}
 				
 				//Zaznaczone ikonki na zakładce OnLine (ikonki informujące o stanie w danej funkcji)

@@ -54,9 +54,10 @@ namespace TalveRo
                 // in the set. Example for module 3: "AT+Save=3,1".
                 c = "AT+Save=" + Convert.ToString(y + 1) + ",1";
                
-                // This lands at index 8 and Nr is not advanced, so Nr still points at the save
-                // entry. KomendyAT must hold at least 9 entries.
+                // This lands at index 8 and Nr is advanced past it, so the save entry is sent
+                // too. KomendyAT must hold at least 9 entries.
                 KomendyAT[Nr] = c;
+                Nr++;
          
                 // timer1 is enabled only after all nine entries are in KomendyAT.
                 timer1.Enabled = true;

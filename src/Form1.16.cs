@@ -174,8 +174,9 @@ namespace TalveRo
                       serialPort1.Open();
 
 
-                      if (Jezyk_Angielski.Checked == true) label1.Text = "Connect";
-                      else label1.Text = "Połączony";
+                      // Every send checks this exact text, so it stays Polish in both languages,
+                      // as on the TCP path.
+                      label1.Text = "Połączony";
 
                       Wgraj_Wyjscia.Enabled = true;
                       Wgraj_Wejscia.Enabled = true;

@@ -912,6 +912,7 @@ namespace TalveRo
 
             s = "AT+Save=" + Convert.ToString(ar+1) + ",1";
             KomendyAT[Nr] = s;
+            Nr++;
 
             timer1.Enabled = true;
 

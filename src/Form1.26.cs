@@ -687,11 +687,10 @@ namespace TalveRo
                 gh = ID_MOD - 1;
                 Nr = 0;
                 Do_Komendy = "";
-                // Unlike the single-module restarts, this sends address 0 regardless of ID_MOD and
-                // sets Nr to 2.
+                // Unlike the single-module restarts, this sends address 0 regardless of ID_MOD.
                 Do_Komendy = "AT+RST=" + (Convert.ToString(0));
                 KomendyAT[Nr] = Do_Komendy;
-                Nr = 2;
+                Nr++;
                 timer1.Enabled = true;
             }
             else
