@@ -1,0 +1,83 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TalveRo.Tests
+{
+    /// <summary>Jobs run from their buttons against the interface stand-in, checked on its side of the wire.</summary>
+    [Collection("Program")]
+    public class WireTests
+    {
+        private readonly ProgramFixture p;
+        public WireTests(ProgramFixture fixture) { p = fixture; }
+
+        /// <summary>Runs a job's button and returns the lines that reached the stand-in once timer1 stopped.</summary>
+        private string[] Job(string handler)
+        {
+            int before = p.DeviceReceived().Length;
+            p.Click(handler);
+            p.WaitFor(() => !p.Get<Timer>("timer1").Enabled);
+            System.Threading.Thread.Sleep(300);
+            return p.DeviceReceived().Skip(before).ToArray();
+        }
+
+        [Fact]
+        public void ScanListsTheStandInsModules()
+        {
+            p.Connect(com: false);
+            p.Click("SzukajModulow_Click");
+            p.WaitFor(() => !p.Get<Timer>("timer2").Enabled && p.Form.oListaModulow.Count == 5, 40);
+            p.Do(() =>
+            {
+                Assert.Equal("PELBENIX Controller0806T", p.Form.oListaModulow[3].TypModulu);
+                Assert.Equal(6, p.Get<TreeView>("treeView1").Nodes.Count);
+                Assert.Equal(5, p.Get<DataGridView>("dataGridView1").Rows.Cast<DataGridViewRow>().Count(r => r.Cells[3].Value != null));
+            });
+        }
+
+        [Fact]
+        public void SentQueueEndsWithItsLastLine()
+        {
+            p.Connect(com: false);
+            p.Modules(1);
+            p.Do(() => p.Form.ID_MOD = 1);
+            var sent = Job("toolStripButton6_Click");
+            Assert.Equal(9, sent.Length);
+            Assert.Equal("AT+Save=1,1", sent.Last());
+            Assert.Single(sent, sent[0]);
+        }
+
+        [Fact]
+        public void RestartSendsOneLineAndStops()
+        {
+            p.Connect(com: false);
+            p.Modules(1);
+            p.Do(() => p.Form.ID_MOD = 1);
+            Assert.Equal(new[] { "AT+RST=1" }, Job("RestartModulu_Controller_Click"));
+            Assert.Equal(new[] { "AT+RST=0" }, Job("RESET_Modulow_Click"));
+        }
+
+        [Fact]
+        public void OnLineCommandSendsInEnglishOverCom()
+        {
+            p.Modules(1);
+            p.Do(() => p.Get<RadioButton>("Jezyk_Angielski").Checked = true);
+            try
+            {
+                p.Connect(com: true);
+                int before = p.DeviceReceived().Length;
+                p.Do(() =>
+                {
+                    p.Get<ComboBox>("Wyslij_ID_Mod").Items.Add(" (ID=1) ");
+                    p.Get<ComboBox>("Wyslij_ID_Mod").SelectedIndex = 0;
+                    p.Click("WyslijDoModuluOnLineWyjscia_Click");
+                });
+                p.WaitFor(() => p.DeviceReceived().Skip(before).Contains("AT+SetOut=1,0,0,0,0,0,0"));
+            }
+            finally
+            {
+                p.Do(() => p.Get<RadioButton>("Jezyk_Polski").Checked = true);
+            }
+        }
+    }
+}
