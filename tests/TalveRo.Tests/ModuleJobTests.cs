@@ -143,9 +143,10 @@ namespace TalveRo.Tests
             p.Do(() =>
             {
                 string log = p.Get<RichTextBox>("richTextBox1").Text;
-                Assert.Contains("=1,1,0,0,0,0,0 O", log);
-                Assert.Contains("=AT+FOO ERROR", log);
-                Assert.Contains("00000002", log);
+                Assert.Contains("00000001 | " + System.DateTime.Now.ToString("HH:mm"), log);
+                Assert.Contains("O=1,1,0,0,0,0,0", log);
+                Assert.Contains("00000002 | ", log);
+                Assert.Contains("ERROR=AT+FOO", log);
                 Assert.Equal(2, p.Form.diagnostyka.BledneRamki);
                 Assert.Equal("2", p.Get<Label>("label132").Text);
             });

@@ -72,7 +72,7 @@ namespace TalveRo.Tests
         /// <summary>Hands one received line to rx_parse, as the serial and TCP readers do.</summary>
         public void Receive(string line) => Do(() =>
         {
-            typeof(Form1).GetField("rx_str", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, line);
+            typeof(Form1).GetField("rx_str", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(Form, line);
             Call("rx_parse", null, EventArgs.Empty);
         });
 
