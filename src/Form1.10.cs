@@ -1056,7 +1056,7 @@ namespace TalveRo
             // The AT+Find replies append modules by id from 1, after the one root node.
             this.oConfigList.Clear();
             this.oListaModulow.Clear();
-            this.RysujDrzewo_z_oListModul();
+            while (this.treeView1.Nodes.Count > 1) this.treeView1.Nodes.RemoveAt(1);
             this.Nr = 0;
             for (int i = 1; i <= 32; i++)
             {

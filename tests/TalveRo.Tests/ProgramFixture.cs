@@ -86,7 +86,8 @@ namespace TalveRo.Tests
             {
                 Form.oConfigList.Clear();
                 Form.oListaModulow.Clear();
-                Call("RysujDrzewo_z_oListModul");
+                var tree = Get<TreeView>("treeView1");
+                while (tree.Nodes.Count > 1) tree.Nodes.RemoveAt(1);
             });
             for (int i = 0; i < types.Length; i++) Receive($"AT+Find={i + 1},AA:BB:CC:00:00:0{i + 1},{types[i]}");
         }

@@ -25,6 +25,7 @@ namespace TalveRo.Tests
         public void ScanListsTheStandInsModules()
         {
             p.Connect(com: false);
+            int messages = p.Messages.Count;
             p.Click("SzukajModulow_Click");
             p.WaitFor(() => !p.Get<Timer>("timer2").Enabled && p.Form.oListaModulow.Count == 5, 40);
             p.Do(() =>
@@ -33,6 +34,7 @@ namespace TalveRo.Tests
                 Assert.Equal(6, p.Get<TreeView>("treeView1").Nodes.Count);
                 Assert.Equal(5, p.Get<DataGridView>("dataGridView1").Rows.Cast<DataGridViewRow>().Count(r => r.Cells[3].Value != null));
             });
+            Assert.Equal(messages, p.Messages.Count);
         }
 
         [Fact]
