@@ -36,7 +36,7 @@ namespace TalveRo
 
         public static MySqlConnection GetConnection()
         {
-            return new MySqlConnection("server = db.example; userid = <db-user>; password = <db-password>; database = <db-name>");
+            return new MySqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["TalveRo"].ConnectionString);
         }
         public static async Task UpdateFriendListFromList(List<string> friendList)
         {
@@ -399,7 +399,8 @@ namespace TalveRo
                     {
                         czasEdycji = File.GetLastWriteTime(plik);
                     }
-                    if (!projectFiles.ToString().ToLower().Contains("config_tcp_ip"))
+                    // Mended: only a second TCP/IP file is left out; every file listed after the first one was left out of the upload.
+                    if (!projectFiles.ToString().ToLower().Contains("config_tcp_ip") || !plik.ToLower().Contains("config_tcp_ip"))
                     {
                         if (plik.ToLower().Trim().Contains("config_tcp_ip") && Path.GetFileNameWithoutExtension(plik.ToLower().Trim()) != "Config_TCP_IP.txt")
                         {
@@ -974,7 +975,8 @@ namespace TalveRo
                                 }
                             }
                         }
-                        if (shareNewVersion)
+                        // Mended: a newer local copy went up only with ShareNewVersion set; it goes up always (as in
+                        // MakeSynchronize()) and ShareNewVersion decides whether the new version is shared again.
                         {
                             obj.Invoke((MethodInvoker)(() => { 
                                 obj.button4.BackColor = Color.Gold;
@@ -982,6 +984,7 @@ namespace TalveRo
                             }));
                             await DeleteShare(projektLocal.nazwa, user, true);
                             await UploadProject(Form1.projectsPath + "/" + projektLocal.nazwa, false, idActualUser);
+                            if (shareNewVersion)
                             foreach (var id in idUsers)
                             {
                                 await ShareProject(projektLocal.nazwa, await GetUserNameByID(id), (tLokalny).ToString());
@@ -1156,7 +1159,8 @@ namespace TalveRo
                                 {
                                 }
                             }
-                            using (FileStream fs = File.Open(Form1.projectsPath + "/" + project + "/" + plik.nazwa + ".xml", FileMode.Open))
+                            // Mended: FileMode.Open left the old file's tail behind a shorter new version; Create truncates.
+                            using (FileStream fs = File.Open(Form1.projectsPath + "/" + project + "/" + plik.nazwa + ".xml", FileMode.Create))
                             {
                                 fs.Write(plik.bajty, 0, plik.bajty.Length);
                                 fs.Close();
@@ -1171,7 +1175,7 @@ namespace TalveRo
                                 {
                                 }
                             }
-                            using (Stream stream = File.Open(Form1.projectsPath + "/" + project + "/" + plik.nazwa + ".txt", FileMode.Open))
+                            using (Stream stream = File.Open(Form1.projectsPath + "/" + project + "/" + plik.nazwa + ".txt", FileMode.Create))
                             {
                                 stream.Write(plik.bajty, 0, plik.bajty.Length);
                             }
@@ -1223,7 +1227,7 @@ namespace TalveRo
         {
             try
             {
-                string host = "google.com";
+                string host = System.Configuration.ConfigurationManager.AppSettings["PingHost"];
                 Ping p = new Ping();
                 PingReply reply = p.Send(host, 2000);
                 if (reply.Status == IPStatus.Success)
