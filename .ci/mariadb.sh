@@ -3,7 +3,6 @@
 # names, and loads src/Database/schema.sql and stubs/accounts-seed.sql. Safe to run again.
 set -e
 cd "$(dirname "$0")/.."
-command -v mariadbd >/dev/null || { apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y mariadb-server; }
 if ! mariadb-admin ping --silent >/dev/null 2>&1; then
   service mariadb start || { mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld && (mysqld_safe >/dev/null 2>&1 &); }
   for i in $(seq 60); do mariadb-admin ping --silent >/dev/null 2>&1 && break; sleep 1; done

@@ -157,6 +157,9 @@ namespace TalveRo
             var projekt = listViewProjects.SelectedItems[0];
             progressBar1.Visible = true;
             await form1.OpenProjectForSql(projekt.Text, projekt.SubItems[2].Text, Convert.ToDateTime(projekt.SubItems[1].Text), this, false);
+            // "Zapisz projekt" saves a cloud project back to its owner, read from the quotes (SaveOpenedProjectToSQL).
+            form1.ZapiszProjekt.Text = "Zapisz projekt '" + projekt.SubItems[2].Text + "'";
+            form1.textNazwaProjektu.Enabled = false;
         }
 
         private async void buttonVersions_Click(object sender, EventArgs e)

@@ -13,14 +13,10 @@ namespace TalveRo.Tests
 {
     public class CloudTests : IDisposable
     {
-        static readonly string projekty = Path.Combine(Path.GetTempPath(), "TalveRoChmura", "Projekty");
+        static readonly string projekty = ProgramFixture.Projects;
         static readonly string poza = Path.Combine(Path.GetTempPath(), "TalveRoChmura", "Poza");
         static readonly DateTime t1 = new DateTime(2026, 1, 1, 9, 0, 0), t2 = new DateTime(2026, 2, 1, 9, 0, 0);
 
-        static CloudTests()
-        {
-            typeof(Form1).GetField("projectsPath").SetValue(null, projekty);
-        }
         public CloudTests()
         {
             // Mono posts every WindowsFormsSynchronizationContext to one static control, on the thread
@@ -50,7 +46,7 @@ namespace TalveRo.Tests
             string katalog = Path.Combine(folder, nazwa);
             Directory.CreateDirectory(katalog);
             File.WriteAllText(katalog + "/Config.xml", "<Konfiguracja><Config><MAC>AA:BB:CC:DD:EE:01</MAC><TypModulu>Wejscia</TypModulu><OpisModulu>" + opis + "</OpisModulu></Config></Konfiguracja>");
-            File.WriteAllText(katalog + "/config_TCP_IP.txt", "192.168.1.10\n192.168.1.20\n4210\n");
+            File.WriteAllText(katalog + "/config_TCP_IP.txt", "127.0.0.1\n127.0.0.1\n4210\n");
             File.WriteAllText(katalog + "/Mod1_Wejscia.xml", "<Ustawienia><Wejscia><ID>1</ID><Nazwa_Zewnetrzna>Wlacznik " + opis + "</Nazwa_Zewnetrzna><Wy_Nazwa>Lampa</Wy_Nazwa><Lampka_Nazwa>L1</Lampka_Nazwa><Typ_Wejscia>NO</Typ_Wejscia><Stan_Wyjscia>1</Stan_Wyjscia><Time_Short_Click>5</Time_Short_Click><Time_Long_Click>20</Time_Long_Click></Wejscia></Ustawienia>");
             foreach (var plik in Directory.GetFiles(katalog)) File.SetLastWriteTime(plik, czas);
             return katalog;

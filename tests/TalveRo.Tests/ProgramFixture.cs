@@ -13,13 +13,21 @@ using Xunit;
 namespace TalveRo.Tests
 {
     /// <summary>
-    /// Runs Form1 as Program does, with Application.Run on its own STA thread, in a temporary
-    /// HOME so that projectsPath is a fresh folder. Message boxes the program shows are closed
+    /// Runs Form1 as Program does, with Application.Run on its own STA thread, with projectsPath in
+    /// a temporary folder. Message boxes the program shows are closed
     /// and their texts kept in Messages.
     /// </summary>
     public sealed class ProgramFixture : IDisposable
     {
         public static readonly string Home = Path.Combine(Path.GetTempPath(), "talvero-test-" + Guid.NewGuid().ToString("N"));
+        /// <summary>The tests' projects folder, in place of ~/ProjektyPELBENIX.</summary>
+        public static readonly string Projects = Path.Combine(Path.GetTempPath(), "TalveRoChmura", "Projekty");
+
+        static ProgramFixture()
+        {
+            typeof(Form1).GetField("projectsPath").SetValue(null, Projects);
+            Directory.CreateDirectory(Projects);
+        }
         public Form1 Form;
         public readonly List<string> Messages = new List<string>();
         private readonly Thread ui;
@@ -27,7 +35,6 @@ namespace TalveRo.Tests
         public ProgramFixture()
         {
             Directory.CreateDirectory(Home);
-            Environment.SetEnvironmentVariable("HOME", Home);
             var shown = new ManualResetEvent(false);
             ui = new Thread(() =>
             {
