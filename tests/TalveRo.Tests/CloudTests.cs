@@ -134,6 +134,29 @@ namespace TalveRo.Tests
         }
 
         [Fact]
+        public void ProjektOtwartyZChmuryWracaDoWlasciciela()
+        {
+            SQL.UploadProject(Projekt(projekty, "Dom", "Stary", t1), false, SQL.idActualUser).Wait();
+            NaWatkuOkna(async () =>
+            {
+                using (var form1 = NowyForm1())
+                using (var okno = new FTP_Config(form1))
+                {
+                    okno.Show();
+                    await okno.Odswiez();
+                    okno.listViewProjects.Items[0].Selected = true;
+                    Assert.Single(okno.listViewProjects.SelectedItems);
+                    typeof(FTP_Config).GetMethod("buttonOpen_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, EventArgs.Empty });
+                    for (int i = 0; i < 100 && form1.ZapiszProjekt.Text != "Zapisz projekt 'anna'"; i++) await Task.Delay(50);
+                    Assert.Equal("Zapisz projekt 'anna'", form1.ZapiszProjekt.Text);
+                    form1.oListaModulow[0].OpisModulu = "Zmieniony";
+                    await form1.SaveOpenedProjectToSQL();
+                }
+            });
+            Assert.Contains("Zmieniony", System.Text.Encoding.UTF8.GetString((byte[])Sql("SELECT Config FROM Files WHERE FileName='Dom' ORDER BY EditTime DESC LIMIT 1")));
+        }
+
+        [Fact]
         public void OtwarcieProjektuIWersjiZArchiwum()
         {
             string katalog = Projekt(projekty, "Dom", "Stary", t1);
