@@ -207,5 +207,20 @@ namespace TalveRo.Tests
                 Assert.True(p.Get<RadioButton>("radioWy1K1nic").Checked);
             });
         }
+
+        [Fact]
+        public void AboutShowsNameVersionAndCloses()
+        {
+            p.Do(() =>
+            {
+                p.Click("oProgramieToolStripMenuItem1_Click");
+                var about = Application.OpenForms.OfType<AboutBox1>().Single();
+                var texts = about.Controls.Cast<Control>().Select(c => c.Text).ToArray();
+                Assert.Contains("TalveRo", texts);
+                Assert.Contains("Wersja 2.34", texts);
+                ((Button)about.AcceptButton).PerformClick();
+                Assert.Empty(Application.OpenForms.OfType<AboutBox1>());
+            });
+        }
     }
 }
