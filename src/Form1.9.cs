@@ -298,15 +298,15 @@ namespace TalveRo
                 }
             }
 
-            // The counter advances before the send below, so each later tick sends the next
-            // record. With Nr = 5, the sends run 0 and 1, then 2, then 3, then 4, where the timer
-            // stops.
             // A queue of one line is done once index 0 is sent.
             if (Nr == 1)
             {
                 timer1.Enabled = false;
                 return;
             }
+            // The counter advances before the send below, so each later tick sends the next
+            // record. With Nr = 5, the sends run 0 and 1, then 2, then 3, then 4, where the timer
+            // stops.
             Nr_rekordu++;
             // The last command has index Nr - 1. Reaching it sends that command, resets the
             // counter and progress bar to zero and stops the timer, so the next start begins again

@@ -399,7 +399,7 @@ namespace TalveRo
                     {
                         czasEdycji = File.GetLastWriteTime(plik);
                     }
-                    // Mended: only a second TCP/IP file is left out; every file listed after the first one was left out of the upload.
+                    // Only a second TCP/IP file is left out of the upload; every other file goes up.
                     if (!projectFiles.ToString().ToLower().Contains("config_tcp_ip") || !plik.ToLower().Contains("config_tcp_ip"))
                     {
                         if (plik.ToLower().Trim().Contains("config_tcp_ip") && Path.GetFileNameWithoutExtension(plik.ToLower().Trim()) != "Config_TCP_IP.txt")
@@ -975,8 +975,8 @@ namespace TalveRo
                                 }
                             }
                         }
-                        // Mended: a newer local copy went up only with ShareNewVersion set; it goes up always (as in
-                        // MakeSynchronize()) and ShareNewVersion decides whether the new version is shared again.
+                        // A newer local copy always goes up, as in MakeSynchronize(); ShareNewVersion decides only
+                        // whether the new version is shared again.
                         {
                             obj.Invoke((MethodInvoker)(() => { 
                                 obj.button4.BackColor = Color.Gold;
@@ -1159,7 +1159,7 @@ namespace TalveRo
                                 {
                                 }
                             }
-                            // Mended: FileMode.Open left the old file's tail behind a shorter new version; Create truncates.
+                            // Create truncates, so a shorter new version leaves nothing of the old file behind.
                             using (FileStream fs = File.Open(Form1.projectsPath + "/" + project + "/" + plik.nazwa + ".xml", FileMode.Create))
                             {
                                 fs.Write(plik.bajty, 0, plik.bajty.Length);
