@@ -486,9 +486,9 @@ namespace TalveRo
                 string ProjektName = ListaProjektow.Text;
                 wczytanyProjekt = ProjektName;
                 // The file holds three lines in fixed order: remote IP, local IP, port.
-                if (File.Exists(projectsPath + "/" + ProjektName + "/config_TCP_IP.txt"))
+                if (File.Exists(projectsPath + "/" + ProjektName + "/Config_TCP_IP.txt"))
                 {
-                    using (StreamReader reader = new StreamReader(projectsPath + "/" + ProjektName + "/config_TCP_IP.txt", Encoding.UTF8))
+                    using (StreamReader reader = new StreamReader(projectsPath + "/" + ProjektName + "/Config_TCP_IP.txt", Encoding.UTF8))
                     {
                         ip_text_zdalny.Text = reader.ReadLine(); //IP Zdalne
                         ip_text_lokalny.Text = reader.ReadLine(); //IP Lokalne
@@ -501,7 +501,7 @@ namespace TalveRo
                     // When the file is missing, an empty one is created so the next open finds it.
                     // Nothing is read in that case, so the connection fields keep their previous
                     // values.
-                    using (FileStream fs = File.Create(projectsPath + "/" + ProjektName + "/config_TCP_IP.txt"));
+                    using (FileStream fs = File.Create(projectsPath + "/" + ProjektName + "/Config_TCP_IP.txt"));
                 }
                 textProgramowanie.Text = ProjektName;
                 textNazwaProjektu.Text = ProjektName;
@@ -709,9 +709,9 @@ namespace TalveRo
             SQL.idOpenLocalProject = await Task.Run(() => SQL.GetProjectID(ProjektName, SQL.user, editTime.ToString())); //Ustalenie ID projektu w bazie danych
 
             plik_wczytany = true;
-            if (File.Exists(projectsPath + "/" + ProjektName + "/config_TCP_IP.txt"))
+            if (File.Exists(projectsPath + "/" + ProjektName + "/Config_TCP_IP.txt"))
             {
-                using (StreamReader reader = new StreamReader(projectsPath + "/" + ProjektName + "/config_TCP_IP.txt", Encoding.UTF8))
+                using (StreamReader reader = new StreamReader(projectsPath + "/" + ProjektName + "/Config_TCP_IP.txt", Encoding.UTF8))
                 {
                     // Invoke blocks until the delegate has run, so the reader is still open while
                     // its lines are read and is closed only afterwards.
@@ -726,7 +726,7 @@ namespace TalveRo
             }
             else
             {
-                using (FileStream fs = File.Create(projectsPath + "/" + ProjektName + "/config_TCP_IP.txt"));
+                using (FileStream fs = File.Create(projectsPath + "/" + ProjektName + "/Config_TCP_IP.txt"));
             }
             this.Invoke((MethodInvoker)delegate ()
             {

@@ -485,7 +485,7 @@ namespace TalveRo
         /// </summary>
         public void Config_TCP_IP() {
             try {
-                string path = projectsPath + "/" + textNazwaProjektu.Text + "/config_TCP_IP.txt";
+                string path = projectsPath + "/" + textNazwaProjektu.Text + "/Config_TCP_IP.txt";
                 // File.Create replaces an existing file.
                 using (FileStream fs = File.Create(path)) {
                     // UTF8Encoding(true) only affects GetPreamble, so GetBytes writes no

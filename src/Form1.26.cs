@@ -524,6 +524,8 @@ namespace TalveRo
                                 item.BackColor = Color.White;
                                 item.ToolTipText = "Przeciągnij projekt na użytkownika, aby udostępnić.";
                             }
+                            // The open window lists the cloud as this synchronisation left it.
+                            _ = settingsForm.Odswiez();
                         }
                     }
                     else
@@ -567,6 +569,7 @@ namespace TalveRo
                 UzupelnijZakladkeSzukaj(1, true);
                 ConfigTcpIpToBytes(); //Ustawienia TCP/IP
                 await Task.Run(() => SQL.UploadProject(aktualnyProjekt, owner, textNazwaProjektu.Text));
+                if (Application.OpenForms["FTP_Config"] is FTP_Config okno) await okno.Odswiez();
                 ZapiszProjekt.Enabled = true;
                 progressBar2.Visible = false;
                 MessageBox.Show("Pomyślnie przesłano projekt do użytkownika: "+ owner +".", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

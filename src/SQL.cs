@@ -502,7 +502,8 @@ namespace TalveRo
                 {
                     counter++;
                 }
-                if (counter > 1)
+                // Only a second TCP/IP file is deleted and left out; every other file goes up.
+                if (counter > 1 && plik.ToUpper().Contains("CONFIG_TCP"))
                 {
                     pliki = pliki.Where(x => x != plik).ToArray();
                     File.Delete(plik);

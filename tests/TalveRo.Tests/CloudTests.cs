@@ -151,10 +151,40 @@ namespace TalveRo.Tests
                     Assert.Equal("Zapisz projekt 'anna'", form1.ZapiszProjekt.Text);
                     form1.oListaModulow[0].OpisModulu = "Zmieniony";
                     await form1.SaveOpenedProjectToSQL();
+                    // The open window lists the version just saved back, not the archived one.
+                    Assert.Equal(Convert.ToDateTime(Sql("SELECT EditTime FROM Files WHERE FileName='Dom'")), Convert.ToDateTime(okno.listViewProjects.Items[0].SubItems[1].Text));
                 }
             });
             Assert.Contains("Zmieniony", System.Text.Encoding.UTF8.GetString((byte[])Sql("SELECT Config FROM Files WHERE FileName='Dom' ORDER BY EditTime DESC LIMIT 1")));
         }
+
+        [Fact]
+        public void ProjektZChmuryZmienionyLokalnieWracaZeWszystkimiPlikami()
+        {
+            DoChmury("Dom", "Salon", t1);
+            NaWatkuOkna(async () =>
+            {
+                using (var form1 = NowyForm1())
+                {
+                    _ = form1.Handle;
+                    await SQL.MakeSynchronize(form1);
+                    Pole<ComboBox>(form1, "ListaProjektow").Text = "Dom";
+                    Klik(form1, "OtworzProjekt_Click_1");
+                    for (int i = 0; i < 100 && form1.oListaModulow.Count == 0; i++) await Task.Delay(50);
+                    Assert.Equal("127.0.0.1", Pole<TextBox>(form1, "ip_text_zdalny").Text);
+                    Assert.Equal("4210", Pole<TextBox>(form1, "textBox_PORT").Text);
+                    // A second TCP/IP file, as an earlier version of the program left beside the downloaded one.
+                    File.WriteAllText(projekty + "/Dom/config_TCP_IP.txt", "127.0.0.1\n127.0.0.1\n4210\n");
+                    form1.oListaModulow[0].OpisModulu = "Zmieniony";
+                    Klik(form1, "ZapiszProjekt_Click");
+                    await SQL.MakeSynchronize(form1);
+                }
+            });
+            Assert.Equal(new[] { "Config.xml", "Config_TCP_IP.txt", "Mod1_Funkcje.xml", "Mod1_Sekwencja.xml", "Mod1_Wejscia.xml" }, Directory.GetFiles(projekty + "/Dom").Select(Path.GetFileName).OrderBy(x => x, StringComparer.Ordinal));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT count(*) FROM Files WHERE FileName='Dom' AND EditTime>'2026-01-01 09:00' AND Config LIKE '%Zmieniony%' AND Config_TCP_IP LIKE '%4210%' AND Mod1_Wejscia IS NOT NULL AND Mod1_Funkcje IS NOT NULL AND Mod1_Sekwencja IS NOT NULL")));
+        }
+        static T Pole<T>(Form1 form1, string nazwa) => (T)typeof(Form1).GetField(nazwa, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form1);
+        static void Klik(Form1 form1, string metoda) => typeof(Form1).GetMethod(metoda, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form1, new object[] { null, EventArgs.Empty });
 
         [Fact]
         public void OtwarcieProjektuIWersjiZArchiwum()
