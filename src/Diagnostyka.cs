@@ -10,6 +10,8 @@ namespace TalveRo
         private int bledneRamki;
 
         public event PropertyChangedEventHandler PropertyChanged;
+        // Mono's binding listens to BledneRamkiChanged, not to PropertyChanged.
+        public event System.EventHandler BledneRamkiChanged;
 
         public int BledneRamki
         {
@@ -18,6 +20,7 @@ namespace TalveRo
             {
                 bledneRamki = value;
                 PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("BledneRamki"));
+                BledneRamkiChanged?.Invoke(this, System.EventArgs.Empty);
             }
         }
 

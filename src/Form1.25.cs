@@ -811,8 +811,8 @@ namespace TalveRo
                     pwmBox.Enabled = false;
                 }
 
-                // Only this exact type enables StanRoletBox. Every other type leaves StanRoletBox
-                // as the previous module set it.
+                // Only this exact type enables StanRoletBox. Every other type disables it and shows
+                // no shutter names.
                 if (oListaModulow[Moduly_Status.SelectedIndex].TypModulu == "PELBENIX Roller Shutter0804")
                 {
                     // A shutter module shows four names, taken from Wy_Nazwa of its first four
@@ -826,11 +826,11 @@ namespace TalveRo
                 }
                 else
                 {
-                    SetRoleta1.Text = "R1: ---";
-                    SetRoleta2.Text = "R2: ---";
-                    SetRoleta3.Text = "R3: ---";
-                    SetRoleta4.Text = "R4: ---";
-                    SterowanieRoletami.Enabled = false;
+                    StanRoleta1.Text = "R1: ---";
+                    StanRoleta2.Text = "R2: ---";
+                    StanRoleta3.Text = "R3: ---";
+                    StanRoleta4.Text = "R4: ---";
+                    StanRoletBox.Enabled = false;
                 }
             }
         }

@@ -224,6 +224,8 @@ namespace TalveRo
             // or this throws ArgumentOutOfRangeException. Every page after it moves down one
             // index, so later code that reaches pages by index sees the shifted positions.
             tabControl1.TabPages.Remove(pageCollection[9]);
+            // Mono can't make a RichTextBox's window over coloured text, so the terminal's is made before any frame is logged.
+            _ = richTextBox1.Handle;
 
             toolTipSql.ToolTipIcon = ToolTipIcon.Info;
             toolTipSql.IsBalloon = true;

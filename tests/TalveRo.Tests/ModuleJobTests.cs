@@ -139,6 +139,7 @@ namespace TalveRo.Tests
             });
             p.Receive("O=1,1,0,0,0,0,0");
             p.Receive("ERROR=AT+Foo");
+            Assert.Equal("1", p.Do(() => p.Get<Label>("label132").Text));
             p.Receive("O=x");
             p.Do(() =>
             {
@@ -149,6 +150,36 @@ namespace TalveRo.Tests
                 Assert.Contains("ERROR=AT+FOO", log);
                 Assert.Equal(2, p.Form.diagnostyka.BledneRamki);
                 Assert.Equal("2", p.Get<Label>("label132").Text);
+            });
+        }
+
+        [Fact]
+        public void TerminalPageOpensOverFramesLoggedBeforeIt()
+        {
+            p.Modules(1);
+            p.Select("OnLine=1");
+            p.Do(() =>
+            {
+                p.Get<TabControl>("tabControl12").SelectedTab = p.Get<TabPage>("tabPage37");
+                Assert.True(p.Get<RichTextBox>("richTextBox1").IsHandleCreated);
+                Assert.Contains("AT+FIND", p.Get<RichTextBox>("richTextBox1").Text);
+            });
+        }
+
+        [Fact]
+        public void StatusViewLeavesTheManualShutterPanelAsItWas()
+        {
+            p.Modules(3, 1);
+            p.Select("OnLine=1");
+            p.Do(() =>
+            {
+                p.Get<ComboBox>("Wyslij_ID_Mod").SelectedIndex = 0;
+                string roleta1 = p.Get<CheckBox>("SetRoleta1").Text;
+                p.Get<ComboBox>("Moduly_Status").SelectedIndex = 1;
+                Assert.True(p.Get<GroupBox>("SterowanieRoletami").Enabled);
+                Assert.Equal(roleta1, p.Get<CheckBox>("SetRoleta1").Text);
+                Assert.False(p.Get<GroupBox>("StanRoletBox").Enabled);
+                Assert.Equal("R1: ---", p.Get<Label>("StanRoleta1").Text);
             });
         }
 
