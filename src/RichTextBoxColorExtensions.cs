@@ -25,6 +25,8 @@ namespace TalveRo
             // in.
             rtb.SelectionColor = rtb.ForeColor;
             rtb.ResumeLayout();
+            // Mono doesn't redraw the lines that text inserted at the top pushes down.
+            rtb.Invalidate();
 
         }
     }
