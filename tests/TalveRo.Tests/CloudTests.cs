@@ -146,7 +146,7 @@ namespace TalveRo.Tests
                     await okno.Odswiez();
                     okno.listViewProjects.Items[0].Selected = true;
                     Assert.Single(okno.listViewProjects.SelectedItems);
-                    typeof(FTP_Config).GetMethod("buttonOpen_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, EventArgs.Empty });
+                    Klik(okno, "buttonOpen_Click");
                     for (int i = 0; i < 100 && form1.ZapiszProjekt.Text != "Zapisz projekt 'anna'"; i++) await Task.Delay(50);
                     Assert.Equal("Zapisz projekt 'anna'", form1.ZapiszProjekt.Text);
                     form1.oListaModulow[0].OpisModulu = "Zmieniony";
@@ -184,7 +184,8 @@ namespace TalveRo.Tests
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT count(*) FROM Files WHERE FileName='Dom' AND EditTime>'2026-01-01 09:00' AND Config LIKE '%Zmieniony%' AND Config_TCP_IP LIKE '%4210%' AND Mod1_Wejscia IS NOT NULL AND Mod1_Funkcje IS NOT NULL AND Mod1_Sekwencja IS NOT NULL")));
         }
         static T Pole<T>(Form1 form1, string nazwa) => (T)typeof(Form1).GetField(nazwa, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form1);
-        static void Klik(Form1 form1, string metoda) => typeof(Form1).GetMethod(metoda, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form1, new object[] { null, EventArgs.Empty });
+        // Runs a private click handler of a window, as its button does.
+        static void Klik(Form okno, string metoda) => okno.GetType().GetMethod(metoda, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(okno, new object[] { null, EventArgs.Empty });
 
         [Fact]
         public void OtwarcieProjektuIWersjiZArchiwum()
