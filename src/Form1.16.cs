@@ -210,6 +210,16 @@ namespace TalveRo
                       // form stays in its offline state.
                       MessageBox.Show("NIE MA DOSTĘPU DO PORTU COM!", "UWAGA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                   }
+
+                  catch (ArgumentException ex)
+                  {
+                      MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                  }
+
+                  catch (System.IO.IOException ex)
+                  {
+                      MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                  }
               }
 
               else
