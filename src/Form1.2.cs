@@ -71,6 +71,7 @@ namespace TalveRo
 
         public readonly object obiekt = new object();
         private bool ignoreFeedBack = false;
+        private string niedokonczonaLinia = "";
 
         public Form1()
         {
@@ -93,10 +94,12 @@ namespace TalveRo
 
             /*Rozpoczęcie połączenia do wybranego adresu o wybranej nazwie klienta/socketu*/
             client.BeginConnect(endPoint, new AsyncCallback(ConnectCallback), client);
-            // Released by ConnectCallback on success and on failure. Send does nothing on an
-            // unconnected socket, so after a failed connect the next wait relies on
-            // ConnectCallback having set sendDone.
+            // Released by ConnectCallback on success and on failure. After a failed connect
+            // there is nothing to send or receive, so the method returns here.
             connectDone.WaitOne();
+            if (!client.Connected) {
+                return;
+            }
 
             /*Wyślij testowe zapytanie do urządzenia*/
             Send(client, "Hello");
@@ -168,6 +171,7 @@ namespace TalveRo
         public void Receive(Socket client) {
             StateObject state = new StateObject();
             state.workSocket = client;
+            niedokonczonaLinia = "";
 
             if (client.Connected){  
                 client.BeginReceive(state.buffer, 0, 256, 0, new AsyncCallback(ReceiveCallback), state);
@@ -216,13 +220,15 @@ namespace TalveRo
                         // the text parsed below.
                         handler.BeginReceive(state.buffer, 0, 256, 0, new AsyncCallback(ReceiveCallback), state);
 
-                        string content = state.sb;
+                        string content = niedokonczonaLinia + state.sb;
                         if (content.Length > 0) {
                             string[] napisy = content.Split('\r');
+                            niedokonczonaLinia = napisy[napisy.Length - 1].TrimStart('\n');
 
                             // Only pieces followed by '\r' are forwarded. The text after the last
-                            // '\r' of this read is not carried into the next read. Example:
-                            // "A\rB\rC" passes "A" and "B" and leaves "C".
+                            // '\r' of this read is carried into the next read, less the '\n' of a
+                            // "\r\n" ending, so a read's first line starts as before. Example:
+                            // "A\rB\rC" passes "A" and "B" and keeps "C".
                             for (int i = 1; i <= napisy.Length - 1; i++) {
 
                                 // While timer2 runs, only lines containing "AT+Find" are
@@ -351,7 +357,7 @@ namespace TalveRo
                 else
                     richTextBox1.AppendText("Moduł: " + ID_Modulu.ToString() + " Lampka: " + i.ToString() + " Stan: Zgaszona\r\n");
 
-                oMagistralaList[ID_Modulu - 1].In1 = StanIN[i];
+                oMagistralaList[ID_Modulu - 1].L1 = StanLAMP[i];
             }
             if (TypMod == 1) {
                 for (int i = 0; i < 6; i++) {
