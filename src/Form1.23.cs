@@ -364,35 +364,35 @@ namespace TalveRo
                 if (((oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_On[0] == '1' && SzukajWy1.Checked == true) ||
                     (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_Off[0] == '1' && SzukajWy1.Checked == true) ||
                     (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_On[1] == '1' && SzukajWy2.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_Off[1] == '1' && SzukajWy3.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_On[2] == '1' && SzukajWy2.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_Off[1] == '1' && SzukajWy2.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_On[2] == '1' && SzukajWy3.Checked == true) ||
                     (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_Off[2] == '1' && SzukajWy3.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_On[3] == '1' && SzukajWy2.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_Off[3] == '1' && SzukajWy3.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_On[4] == '1' && SzukajWy2.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_Off[4] == '1' && SzukajWy3.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_On[3] == '1' && SzukajWy4.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_Off[3] == '1' && SzukajWy4.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_On[4] == '1' && SzukajWy5.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_1_Off[4] == '1' && SzukajWy5.Checked == true) ||
 
                     (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_On[0] == '1' && SzukajWy1.Checked == true) ||
                     (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_Off[0] == '1' && SzukajWy1.Checked == true) ||
                     (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_On[1] == '1' && SzukajWy2.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_Off[1] == '1' && SzukajWy3.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_On[2] == '1' && SzukajWy2.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_Off[1] == '1' && SzukajWy2.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_On[2] == '1' && SzukajWy3.Checked == true) ||
                     (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_Off[2] == '1' && SzukajWy3.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_On[3] == '1' && SzukajWy2.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_Off[3] == '1' && SzukajWy3.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_On[4] == '1' && SzukajWy2.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_Off[4] == '1' && SzukajWy3.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_On[3] == '1' && SzukajWy4.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_Off[3] == '1' && SzukajWy4.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_On[4] == '1' && SzukajWy5.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_2_Off[4] == '1' && SzukajWy5.Checked == true) ||
 
                     (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_On[0] == '1' && SzukajWy1.Checked == true) ||
                     (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_Off[0] == '1' && SzukajWy1.Checked == true) ||
                     (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_On[1] == '1' && SzukajWy2.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_Off[1] == '1' && SzukajWy3.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_On[2] == '1' && SzukajWy2.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_Off[1] == '1' && SzukajWy2.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_On[2] == '1' && SzukajWy3.Checked == true) ||
                     (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_Off[2] == '1' && SzukajWy3.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_On[3] == '1' && SzukajWy2.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_Off[3] == '1' && SzukajWy3.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_On[4] == '1' && SzukajWy2.Checked == true) ||
-                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_Off[4] == '1' && SzukajWy3.Checked == true)))
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_On[3] == '1' && SzukajWy4.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_Off[3] == '1' && SzukajWy4.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_On[4] == '1' && SzukajWy5.Checked == true) ||
+                    (oListaModulow[Szukaj.SelectedIndex].oSekwencjaList[y].Krok_3_Off[4] == '1' && SzukajWy5.Checked == true)))
                     find = true;
 
                 if (find == true)
