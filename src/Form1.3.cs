@@ -39,7 +39,7 @@ namespace TalveRo
             E1P1_Wejscia.Items.Clear();
             for (int i = 0; i < 7; i++)
             {
-                E1P1_Wejscia.Items.Add("ID=" + (Convert.ToString(i + 1)) + " " + oListaModulow[0].oWejsciaList[i].Nazwa_Zewnetrzna);
+                E1P1_Wejscia.Items.Add("ID=" + (Convert.ToString(i + 1)) + " " + oListaModulow[ID_Modulu_Szukaj].oWejsciaList[i].Nazwa_Zewnetrzna);
             }
             E1P1_NazwaModulu.SelectedIndex = System.Convert.ToInt16(ID_Modulu_Szukaj);
 
