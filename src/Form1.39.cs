@@ -681,9 +681,9 @@ namespace TalveRo
                 // "Projekt1\Sekwencja.xml", while "Projekt1" gives "Projekt1Sekwencja.xml" in the
                 // current directory.
                 string fileNameWithPath = NazwaPliku + "Sekwencja.xml";
-                // Writing happens only when the list holds at least two elements. With zero or one
-                // element nothing is written, and an existing file at this path is left as it was.
-                bool flag = this.oSekwencjaList.Count > 1;
+                // Writing happens only when the list holds at least one element. With zero
+                // elements nothing is written, and an existing file at this path is left as it was.
+                bool flag = this.oSekwencjaList.Count > 0;
                 if (flag)
                 {
                     XmlRootAttribute xmlRootAttribute = new XmlRootAttribute();
