@@ -65,6 +65,7 @@ namespace TalveRo
                     this.oSekwencjaList[i].ID = 1;
                     this.oSekwencjaList[i].Nazwa_Wewnetrzna = "Sekwencja1";
                     this.oSekwencjaList[i].Nazwa_Zewnetrzna = "Sekwencja 1";
+                    this.oSekwencjaList[i].AktywacjaWejscia = "00000000";
                     this.oSekwencjaList[i].IloscKrokow = 2;
                     this.oSekwencjaList[i].Krok_1_Off = "000000";
                     this.oSekwencjaList[i].Krok_1_On = "000000";
@@ -80,6 +81,7 @@ namespace TalveRo
                     this.oSekwencjaList[i].ID = 2;
                     this.oSekwencjaList[i].Nazwa_Wewnetrzna = "Sekwencja2";
                     this.oSekwencjaList[i].Nazwa_Zewnetrzna = "Sekwencja 2";
+                    this.oSekwencjaList[i].AktywacjaWejscia = "00000000";
                     this.oSekwencjaList[i].IloscKrokow = 2;
                     this.oSekwencjaList[i].Krok_1_Off = "000000";
                     this.oSekwencjaList[i].Krok_1_On = "000000";
@@ -95,6 +97,7 @@ namespace TalveRo
                     this.oSekwencjaList[i].ID = 3;
                     this.oSekwencjaList[i].Nazwa_Wewnetrzna = "Sekwencja3";
                     this.oSekwencjaList[i].Nazwa_Zewnetrzna = "Sekwencja 3";
+                    this.oSekwencjaList[i].AktywacjaWejscia = "00000000";
                     this.oSekwencjaList[i].IloscKrokow = 2;
                     this.oSekwencjaList[i].Krok_1_Off = "000000";
                     this.oSekwencjaList[i].Krok_1_On = "000000";
@@ -110,6 +113,7 @@ namespace TalveRo
                     this.oSekwencjaList[i].ID = 4;
                     this.oSekwencjaList[i].Nazwa_Wewnetrzna = "Sekwencja4";
                     this.oSekwencjaList[i].Nazwa_Zewnetrzna = "Sekwencja 4";
+                    this.oSekwencjaList[i].AktywacjaWejscia = "00000000";
                     this.oSekwencjaList[i].IloscKrokow = 2;
                     this.oSekwencjaList[i].Krok_1_Off = "000000";
                     this.oSekwencjaList[i].Krok_1_On = "000000";
@@ -125,6 +129,7 @@ namespace TalveRo
                     this.oSekwencjaList[i].ID = 5;
                     this.oSekwencjaList[i].Nazwa_Wewnetrzna = "Sekwencja5";
                     this.oSekwencjaList[i].Nazwa_Zewnetrzna = "Sekwencja 5";
+                    this.oSekwencjaList[i].AktywacjaWejscia = "00000000";
                     this.oSekwencjaList[i].IloscKrokow = 2;
                     this.oSekwencjaList[i].Krok_1_Off = "000000";
                     this.oSekwencjaList[i].Krok_1_On = "000000";
@@ -140,6 +145,7 @@ namespace TalveRo
                     this.oSekwencjaList[i].ID = 6;
                     this.oSekwencjaList[i].Nazwa_Wewnetrzna = "Sekwencja6";
                     this.oSekwencjaList[i].Nazwa_Zewnetrzna = "Sekwencja 6";
+                    this.oSekwencjaList[i].AktywacjaWejscia = "00000000";
                     this.oSekwencjaList[i].IloscKrokow = 2;
                     this.oSekwencjaList[i].Krok_1_Off = "000000";
                     this.oSekwencjaList[i].Krok_1_On = "000000";
@@ -155,6 +161,7 @@ namespace TalveRo
                     this.oSekwencjaList[i].ID = 7;
                     this.oSekwencjaList[i].Nazwa_Wewnetrzna = "Sekwencja7";
                     this.oSekwencjaList[i].Nazwa_Zewnetrzna = "Sekwencja 7";
+                    this.oSekwencjaList[i].AktywacjaWejscia = "00000000";
                     this.oSekwencjaList[i].IloscKrokow = 2;
                     this.oSekwencjaList[i].Krok_1_Off = "000000";
                     this.oSekwencjaList[i].Krok_1_On = "000000";
@@ -170,6 +177,7 @@ namespace TalveRo
                     this.oSekwencjaList[i].ID = 8;
                     this.oSekwencjaList[i].Nazwa_Wewnetrzna = "Sekwencja8";
                     this.oSekwencjaList[i].Nazwa_Zewnetrzna = "Sekwencja 8";
+                    this.oSekwencjaList[i].AktywacjaWejscia = "00000000";
                     this.oSekwencjaList[i].IloscKrokow = 2;
                     this.oSekwencjaList[i].Krok_1_Off = "000000";
                     this.oSekwencjaList[i].Krok_1_On = "000000";
