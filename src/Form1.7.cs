@@ -332,13 +332,13 @@ namespace TalveRo
                     checkBoxLampka5.Text = "Lampka 5";
 
                     WeLampka6.Text = "Lampka 6";
-                    checkBoxLampka1.Text = "Lampka 6";
+                    checkBoxLampka6.Text = "Lampka 6";
 
                     WeLampka7.Text = "Lampka 7";
-                    checkBoxLampka1.Text = "Lampka 7";
+                    checkBoxLampka7.Text = "Lampka 7";
 
                     WeLampka8.Text = "Lampka 8";
-                    checkBoxLampka1.Text = "Lampka 8";
+                    checkBoxLampka8.Text = "Lampka 8";
 
                     // tabPageTime (Czas)
                     // groupBox11
@@ -982,7 +982,7 @@ namespace TalveRo
                     Rol_Lampka7.Text = "Lampka 7";
 
                     L8.Text = "Lampka 8";
-                    Rol_Lampka1.Text = "Lampka 8";
+                    Rol_Lampka8.Text = "Lampka 8";
 
                     // Rol_NetWyborLampX.Items Elements
                     Rol_NetWyborLamp1.Items[0] = "No reaction";
@@ -1655,13 +1655,13 @@ namespace TalveRo
                     checkBoxLampka5.Text = "Marker 5";
 
                     WeLampka6.Text = "Marker 6";
-                    checkBoxLampka1.Text = "Marker 6";
+                    checkBoxLampka6.Text = "Marker 6";
 
                     WeLampka7.Text = "Marker 7";
-                    checkBoxLampka1.Text = "Marker 7";
+                    checkBoxLampka7.Text = "Marker 7";
 
                     WeLampka8.Text = "Marker 8";
-                    checkBoxLampka1.Text = "Marker 8";
+                    checkBoxLampka8.Text = "Marker 8";
 
                     // tabPage
                     tabControl5.TabPages[3].Text = "Time";
@@ -2294,7 +2294,7 @@ namespace TalveRo
                     Rol_Lampka7.Text = "Marker 7";
 
                     L8.Text = "Marker 8";
-                    Rol_Lampka1.Text = "Marker 8";
+                    Rol_Lampka8.Text = "Marker 8";
 
                     // Rol_NetWyborLampX.Items Elements
                     Rol_NetWyborLamp1.Items[0] = "No reaction";
