@@ -488,8 +488,8 @@ namespace TalveRo
                     // stands.
                     serialPort1.BaudRate = 115200;
                     serialPort1.PortName = comboBox1.Text;
-                    // Only UnauthorizedAccessException is caught. Other failures of Open, such as
-                    // an unknown or empty port name, leave this method as exceptions.
+                    // An unknown or empty port name, or a failed Open, is reported with a message
+                    // instead of leaving this method as an exception.
                     serialPort1.Open();
                     label1.Text = "Połączony";
                     toolStripStatusLabel2.Text = "Połączony";
@@ -500,6 +500,14 @@ namespace TalveRo
                 {
                     MessageBox.Show("NIE MA DOSTĘPU DO PORTU COM!", "UWAGA", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
+                }
+                catch (ArgumentException)
+                {
+                    MessageBox.Show("Brak fizycznego portu COM", "Informacja");
+                }
+                catch (System.IO.IOException)
+                {
+                    MessageBox.Show("Brak fizycznego portu COM", "Informacja");
                 }
             }
             else
