@@ -253,6 +253,10 @@ namespace TalveRo
                     MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     Przycisk_Ustaw_Offline();
                 }
+            } else {
+                // The read that a disconnect ends took the signal set for the next connection, so
+                // it hands it on.
+                Oczekiwanie_Na_Podzielenie_Komendy.Set();
             }
 
         }
