@@ -128,6 +128,22 @@ namespace TalveRo.Tests
         }
 
         [Fact]
+        public void SearchFindsTheSequencesThatSwitchAnOutput()
+        {
+            p.Modules(1);
+            p.Select("Sekwencja=1,3");
+            var hits = p.Do(() =>
+            {
+                p.Get<RadioButton>("radioWy4K2off").Checked = true;
+                p.Click("toolZapiszSekwencje_Click");
+                p.Get<CheckBox>("SzukajWy4").Checked = true;
+                p.Click("button1_Click_6");
+                return p.Get<DataGridView>("SzukajTabela").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value).Where(v => v != null).ToArray();
+            });
+            Assert.Equal(new object[] { "Sekwencja 3: Sekwencja 3" }, hits);
+        }
+
+        [Fact]
         public void TerminalLogsFramesAndCountsBadOnes()
         {
             p.Do(() =>

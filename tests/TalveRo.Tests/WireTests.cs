@@ -1,4 +1,9 @@
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -60,12 +65,62 @@ namespace TalveRo.Tests
         }
 
         [Fact]
+        public void LineSplitAcrossTwoReadsArrivesWhole()
+        {
+            p.Connect(com: false);
+            p.Click("Polacz_Click");
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                var accepted = Task.Run(() =>
+                {
+                    var stream = listener.AcceptTcpClient().GetStream();
+                    stream.Write(Encoding.ASCII.GetBytes("Hello\r\n"), 0, 7);
+                    return stream;
+                });
+                p.Do(() => p.Get<TextBox>("textBox_PORT").Text = ((IPEndPoint)listener.LocalEndpoint).Port.ToString());
+                p.Click("Polacz_Click");
+                p.WaitFor(() => p.Get<Label>("label1").Text == "Połączony");
+                p.Modules();
+                var device = accepted.Result;
+                foreach (string part in new[] { "AT+Find=1,AA:BB:CC:00:00:01,", "1\r\n" })
+                {
+                    device.Write(Encoding.ASCII.GetBytes(part), 0, part.Length);
+                    System.Threading.Thread.Sleep(300);
+                }
+                p.WaitFor(() => p.Form.oListaModulow.Count == 1, 5);
+            }
+            finally
+            {
+                if (p.Do(() => p.Get<Label>("label1").Text == "Połączony")) p.Click("Polacz_Click");
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void ComPortThatIsGoneIsReportedAndStaysClosed()
+        {
+            int messages = p.Messages.Count;
+            p.Do(() =>
+            {
+                p.Get<RadioButton>("radiobutton_TCP").Checked = true;
+                p.Get<RadioButton>("radiobutton_COM").Checked = true;
+                p.Get<ComboBox>("comboBox1").Text = Path.Combine(ProgramFixture.Home, "ttyGone");
+            });
+            p.Click("Polacz_Click");
+            p.WaitFor(() => p.Messages.Count > messages);
+            Assert.False(p.Get<System.IO.Ports.SerialPort>("serialPort1").IsOpen);
+        }
+
+        [Fact]
         public void OnLineCommandSendsInEnglishOverCom()
         {
             p.Modules(1);
             p.Do(() => p.Get<RadioButton>("Jezyk_Angielski").Checked = true);
             try
             {
+                Assert.Equal(new[] { "Marker 1", "Marker 8" }, p.Do(() => new[] { p.Get<CheckBox>("checkBoxLampka1").Text, p.Get<CheckBox>("checkBoxLampka8").Text }));
                 p.Connect(com: true);
                 int before = p.DeviceReceived().Length;
                 p.Do(() =>
