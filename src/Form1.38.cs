@@ -625,7 +625,7 @@ namespace TalveRo
     {
         // The suffix is appended before the count check, but the name is used only inside it.
         fileName += "Sekwencja.xml";
-        if (oSekwencjaList.Count > 1)
+        if (oSekwencjaList.Count > 0)
         {
             XmlRootAttribute xRoot = new XmlRootAttribute();
             xRoot.ElementName = "Sekwencje";
