@@ -1425,7 +1425,7 @@ namespace TalveRo
             // 
             resources.ApplyResources(this.Rol_min_T1, "Rol_min_T1");
             this.Rol_min_T1.Name = "Rol_min_T1";
-            this.Rol_min_T1.ValueChanged += new System.EventHandler(this.numericUpDown11_ValueChanged);
+            this.Rol_min_T1.ValueChanged += new System.EventHandler(this.Rol_min_T1_ValueChanged);
             // 
             // Rol_sek_T1
             // 

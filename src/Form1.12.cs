@@ -14,7 +14,7 @@ namespace TalveRo
         /// then one "AT+Save" line. It clears richTextBox1 and resets Nr first, so each press
         /// writes KomendyAT from index 0 again.
         /// </summary>
-        private void toolStripButton6_Click(object sender, EventArgs e)
+        private void Wgraj_Wejscia_Click(object sender, EventArgs e)
 
         {
             richTextBox1.Clear();
@@ -90,7 +90,7 @@ namespace TalveRo
         /// Follows the same store, rename and relabel steps as ZapiszWejscia_Click, but takes the
         /// name from NazwaModulu_Ust_Wy. It does not call UzupelnijZakladkeSzukaj.
         /// </summary>
-        private void toolStripButton3_Click(object sender, EventArgs e)
+        private void ZapiszWyjscia_Click(object sender, EventArgs e)
         {
             FormularzWejsciaToStruktura(ID_MOD);                    // przepisanie danych z podformularza do zmiennych wewnętrznych programu
             oListaModulow[ID_MOD - 1].WejsciaStrukturaToLista();    // skopiowanie danych z wewnętrznych zmiennych do wybranego modułu

@@ -600,7 +600,7 @@ namespace TalveRo
         void label51_Click(object sender, EventArgs e)
         {
         }
-        void numericUpDown11_ValueChanged(object sender, EventArgs e)
+        void Rol_min_T1_ValueChanged(object sender, EventArgs e)
         {
         }
         void We1_Rol_Enter(object sender, EventArgs e)

@@ -366,7 +366,7 @@ namespace TalveRo
 
         }
 
-        private void radioButton13_CheckedChanged(object sender, EventArgs e)
+        private void SetCzasWtorek_CheckedChanged(object sender, EventArgs e)
         {
 
         }
@@ -458,7 +458,7 @@ namespace TalveRo
         /// Runs on every value change, so each spinner step or typed digit calls Opoznienie again
         /// with the same arguments. numericUpDown6 does the same.
         /// </summary>
-        private void numericUpDown5_ValueChanged(object sender, EventArgs e)
+        private void Rol_Czas_Ruchu_Sek_ValueChanged(object sender, EventArgs e)
         {
 
             Opoznienie(ID_MOD, "Shutter0804");

@@ -1006,7 +1006,7 @@ namespace TalveRo
             this.treeView1.AfterExpand += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterExpand);
             this.treeView1.NodeMouseHover += new System.Windows.Forms.TreeNodeMouseHoverEventHandler(this.treeView1_NodeMouseHover);
             this.treeView1.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
-            this.treeView1.Click += new System.EventHandler(this.button13_Click_1);
+            this.treeView1.Click += new System.EventHandler(this.treeView1_Click);
             this.treeView1.Enter += new System.EventHandler(this.treeView1_Enter);
             this.treeView1.Leave += new System.EventHandler(this.treeView1_Leave);
             //  

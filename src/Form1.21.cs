@@ -42,7 +42,7 @@ namespace TalveRo
 		/// structure into the function list, and only then is the tree text read back from that
 		/// list, so the tree shows the values just saved.
 		/// </summary>
-		private void toolStripButton3_Click_1(object sender, EventArgs e)
+		private void Rol_Zapisz_Click(object sender, EventArgs e)
 		{
 			FormularzFunkcjiToStruktura((int)ID_MOD);
 			// ID_MOD and NR_FUN are 1-based, so list indexes subtract one. For example, ID_MOD = 3

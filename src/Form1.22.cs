@@ -145,7 +145,7 @@ namespace TalveRo
         /// </summary>
         private void WylaczNetOut_Click(object sender, EventArgs e)
         {
-            // Each checkbox and combo is re-enabled here because pictureBox2_Click disables the
+            // Each checkbox and combo is re-enabled here because HomeNetOut_Click disables the
             // combos. Without this, a preset applied after a reset would leave them greyed out.
             checkNetWy1.Enabled = true;
             checkNetWy1.Checked = true;
@@ -259,7 +259,7 @@ namespace TalveRo
         /// Resets all six network outputs to index 0 with AliceBlue and unchecks them. The
         /// checkboxes stay enabled, so each output can be switched back on individually.
         /// </summary>
-        private void pictureBox2_Click(object sender, EventArgs e)
+        private void HomeNetOut_Click(object sender, EventArgs e)
         {
             checkNetWy1.Enabled = true;
             checkNetWy1.Checked = false;
@@ -416,7 +416,7 @@ namespace TalveRo
         {
             checkSetWy1.Enabled = true;
             checkSetWy1.Checked = false;
-            // The combo stays enabled here, whereas pictureBox2_Click disables the network combos
+            // The combo stays enabled here, whereas HomeNetOut_Click disables the network combos
             // for the same reset.
             comboSetWy1.Enabled = true;
             comboSetWy1.SelectedIndex = 0;

@@ -194,7 +194,7 @@ namespace TalveRo
         /// 1-based function or sequence number, the module description and a label with the
         /// external name. Rows come in block order, and one item can appear in several blocks.
         /// </summary>
-        private void button1_Click_6(object sender, EventArgs e)
+        private void Szukaj_Rekordow_Click(object sender, EventArgs e)
         {
             int i, y;
             // w counts the rows this search adds, and each hit is written at row w - 1. This

@@ -222,12 +222,12 @@ namespace TalveRo
 
         }
 
-        private void groupBox52_Enter(object sender, EventArgs e)
+        private void StanRoletBox_Enter(object sender, EventArgs e)
         {
 
         }
 
-        private void groupBox39_Enter(object sender, EventArgs e)
+        private void StanWyjscBox_Enter(object sender, EventArgs e)
         {
 
 

@@ -223,7 +223,7 @@ namespace TalveRo
 
         }
 
-        private void button4_Click_3(object sender, EventArgs e)
+        private void OnLineRESTART_Click(object sender, EventArgs e)
         {
             if (label1.Text == "Połączony")
             {

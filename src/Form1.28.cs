@@ -418,7 +418,7 @@ namespace TalveRo
             this.Wgraj_Wejscia.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             resources.ApplyResources(this.Wgraj_Wejscia, "Wgraj_Wejscia");
             this.Wgraj_Wejscia.Name = "Wgraj_Wejscia";
-            this.Wgraj_Wejscia.Click += new System.EventHandler(this.toolStripButton6_Click);
+            this.Wgraj_Wejscia.Click += new System.EventHandler(this.Wgraj_Wejscia_Click);
             // 
             // toolStripProgressBar3
             // 
@@ -1340,7 +1340,7 @@ namespace TalveRo
             this.ZapiszWyjscia.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             resources.ApplyResources(this.ZapiszWyjscia, "ZapiszWyjscia");
             this.ZapiszWyjscia.Name = "ZapiszWyjscia";
-            this.ZapiszWyjscia.Click += new System.EventHandler(this.toolStripButton3_Click);
+            this.ZapiszWyjscia.Click += new System.EventHandler(this.ZapiszWyjscia_Click);
             // 
             // Wgraj_Wyjscia
             // 

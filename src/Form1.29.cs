@@ -1227,7 +1227,7 @@ namespace TalveRo
             resources.ApplyResources(this.HomeNetOut, "HomeNetOut");
             this.HomeNetOut.Name = "HomeNetOut";
             this.HomeNetOut.TabStop = false;
-            this.HomeNetOut.Click += new System.EventHandler(this.pictureBox2_Click);
+            this.HomeNetOut.Click += new System.EventHandler(this.HomeNetOut_Click);
             // 
             // PrzelaczNetOut
             // 

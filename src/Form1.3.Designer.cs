@@ -276,7 +276,7 @@ namespace TalveRo
             0,
             0,
             0});
-            this.Rol_Czas_Ruchu_Sek.ValueChanged += new System.EventHandler(this.numericUpDown5_ValueChanged);
+            this.Rol_Czas_Ruchu_Sek.ValueChanged += new System.EventHandler(this.Rol_Czas_Ruchu_Sek_ValueChanged);
             // 
             // label75
             // 
@@ -1124,7 +1124,7 @@ namespace TalveRo
             this.Rol_Zapisz.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             resources.ApplyResources(this.Rol_Zapisz, "Rol_Zapisz");
             this.Rol_Zapisz.Name = "Rol_Zapisz";
-            this.Rol_Zapisz.Click += new System.EventHandler(this.toolStripButton3_Click_1);
+            this.Rol_Zapisz.Click += new System.EventHandler(this.Rol_Zapisz_Click);
             // 
             // Rol_Wyslij
             // 
@@ -1328,7 +1328,7 @@ namespace TalveRo
             resources.ApplyResources(this.SetCzasWtorek, "SetCzasWtorek");
             this.SetCzasWtorek.Name = "SetCzasWtorek";
             this.SetCzasWtorek.UseVisualStyleBackColor = true;
-            this.SetCzasWtorek.CheckedChanged += new System.EventHandler(this.radioButton13_CheckedChanged);
+            this.SetCzasWtorek.CheckedChanged += new System.EventHandler(this.SetCzasWtorek_CheckedChanged);
             // 
             // SetCzasSroda
             // 
@@ -1466,7 +1466,7 @@ namespace TalveRo
             resources.ApplyResources(this.Szukaj_Rekordow, "Szukaj_Rekordow");
             this.Szukaj_Rekordow.Name = "Szukaj_Rekordow";
             this.Szukaj_Rekordow.UseVisualStyleBackColor = true;
-            this.Szukaj_Rekordow.Click += new System.EventHandler(this.button1_Click_6);
+            this.Szukaj_Rekordow.Click += new System.EventHandler(this.Szukaj_Rekordow_Click);
             // 
             // SzukajLam7
             // 

@@ -475,7 +475,7 @@ namespace TalveRo
             componentResourceManager.ApplyResources((object) this.OnLineRESTART, "OnLineRESTART");
             this.OnLineRESTART.Name = "OnLineRESTART";
             this.OnLineRESTART.UseVisualStyleBackColor = true;
-            this.OnLineRESTART.Click += new EventHandler(this.button4_Click_3);
+            this.OnLineRESTART.Click += new EventHandler(this.OnLineRESTART_Click);
             this.TemperaturaStatus.Controls.Add((Control) this.Czujnik4);
             this.TemperaturaStatus.Controls.Add((Control) this.Czujnik4Szukanie);
             this.TemperaturaStatus.Controls.Add((Control) this.Czujnik3);
@@ -562,7 +562,7 @@ namespace TalveRo
             componentResourceManager.ApplyResources((object) this.StanRoletBox, "StanRoletBox");
             this.StanRoletBox.Name = "StanRoletBox";
             this.StanRoletBox.TabStop = false;
-            this.StanRoletBox.Enter += new EventHandler(this.groupBox52_Enter);
+            this.StanRoletBox.Enter += new EventHandler(this.StanRoletBox_Enter);
             componentResourceManager.ApplyResources((object) this.label90, "label90");
             this.label90.Name = "label90";
             componentResourceManager.ApplyResources((object) this.label89, "label89");
@@ -626,7 +626,7 @@ namespace TalveRo
             componentResourceManager.ApplyResources((object) this.StanWyjscBox, "StanWyjscBox");
             this.StanWyjscBox.Name = "StanWyjscBox";
             this.StanWyjscBox.TabStop = false;
-            this.StanWyjscBox.Enter += new EventHandler(this.groupBox39_Enter);
+            this.StanWyjscBox.Enter += new EventHandler(this.StanWyjscBox_Enter);
             componentResourceManager.ApplyResources((object) this.StanWy6, "StanWy6");
             this.StanWy6.Name = "StanWy6";
             componentResourceManager.ApplyResources((object) this.StanWy5, "StanWy5");

@@ -43,7 +43,7 @@ namespace TalveRo
             }
         }
 
-        private void button13_Click_1(object sender, EventArgs e)
+        private void treeView1_Click(object sender, EventArgs e)
         {
 
         }

@@ -107,7 +107,7 @@ namespace TalveRo.Tests
             var queue = p.Do(() =>
             {
                 p.Get<RadioButton>("Rol_Mode2").Checked = true;
-                p.Click("toolStripButton3_Click_1");
+                p.Click("Rol_Zapisz_Click");
                 return Send("Rol_Wyslij_Click");
             });
             Assert.Contains("AT+M=1,1,2", queue);
@@ -119,7 +119,7 @@ namespace TalveRo.Tests
         {
             p.Modules(1);
             p.Do(() => p.Form.ID_MOD = 1);
-            var inputs = Send("toolStripButton6_Click");
+            var inputs = Send("Wgraj_Wejscia_Click");
             Assert.Equal(9, inputs.Length);
             Assert.StartsWith("AT+key=1,1,", inputs[0]);
             Assert.Equal("AT+Save=1,1", inputs[8]);
@@ -137,7 +137,7 @@ namespace TalveRo.Tests
                 p.Get<RadioButton>("radioWy4K2off").Checked = true;
                 p.Click("toolZapiszSekwencje_Click");
                 p.Get<CheckBox>("SzukajWy4").Checked = true;
-                p.Click("button1_Click_6");
+                p.Click("Szukaj_Rekordow_Click");
                 return p.Get<DataGridView>("SzukajTabela").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value).Where(v => v != null).ToArray();
             });
             Assert.Equal(new object[] { "Sekwencja 3: Sekwencja 3" }, hits);

@@ -48,7 +48,7 @@ namespace TalveRo.Tests
             p.Connect(com: false);
             p.Modules(1);
             p.Do(() => p.Form.ID_MOD = 1);
-            var sent = Job("toolStripButton6_Click");
+            var sent = Job("Wgraj_Wejscia_Click");
             Assert.Equal(9, sent.Length);
             Assert.Equal("AT+Save=1,1", sent.Last());
             Assert.Single(sent, sent[0]);
