@@ -21,79 +21,79 @@ namespace TalveRo
         private void rx_parse(object sender, EventArgs e)
         {
             tab_size++;
-            // Trimming drops the trailing CR/LF, so array[0] is the first line of the frame and
+            // Trimming drops the trailing CR/LF, so linie[0] is the first line of the frame and
             // the key before '=' has no stray whitespace.
             this.rx_str = this.rx_str.Trim();
-            string[] array = this.rx_str.Split('\r');
-            string[] array2 = this.rx_str.Split(',');
-            string[] array3 = this.rx_str.Split('=');
-            array3[0] = array3[0].Trim().ToUpper();
-            // array4 and array5 come from the upper-cased first line, so "o=" matches "O" and
+            string[] linie = this.rx_str.Split('\r');
+            string[] pola = this.rx_str.Split(',');
+            string[] czesci = this.rx_str.Split('=');
+            czesci[0] = czesci[0].Trim().ToUpper();
+            // polaLinii and czesciLinii come from the upper-cased first line, so "o=" matches "O" and
             // later tests compare against upper-case text.
-            string[] array4 = array[0].Trim().ToUpper().Split(',');
-            string[] array5 = array[0].Trim().ToUpper().Split('=');
-            // Only frames that contain '=' are logged, because the logged argument is array5[1].
-            if (array5.Length > 1)
+            string[] polaLinii = linie[0].Trim().ToUpper().Split(',');
+            string[] czesciLinii = linie[0].Trim().ToUpper().Split('=');
+            // Only frames that contain '=' are logged, because the logged argument is czesciLinii[1].
+            if (czesciLinii.Length > 1)
             {
-                if (array5[0] == "O" && this.Stan_Out.Checked)
+                if (czesciLinii[0] == "O" && this.Stan_Out.Checked)
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], false));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], false));
                 }
-                if (array5[0] == "L" && this.Stan_Lamp.Checked)
+                if (czesciLinii[0] == "L" && this.Stan_Lamp.Checked)
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], false));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], false));
                 }
-                if (array5[0] == "R" && this.Stan_Rol.Checked)
+                if (czesciLinii[0] == "R" && this.Stan_Rol.Checked)
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], false));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], false));
                 }
-                if (array5[0] == "I" && this.Stan_In.Checked)
+                if (czesciLinii[0] == "I" && this.Stan_In.Checked)
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], false));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], false));
                 }
-                if (array5[0] == "T" && this.Stan_Temperatura.Checked)
+                if (czesciLinii[0] == "T" && this.Stan_Temperatura.Checked)
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], false));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], false));
                 }
                 // PS and PL frames are both gated by the same ZdarzeniePRESS_Key checkbox.
-                if (array5[0] == "PS" && this.ZdarzeniePRESS_Key.Checked)
+                if (czesciLinii[0] == "PS" && this.ZdarzeniePRESS_Key.Checked)
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], false));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], false));
                 }
-                if (array5[0] == "PL" && this.ZdarzeniePRESS_Key.Checked)
+                if (czesciLinii[0] == "PL" && this.ZdarzeniePRESS_Key.Checked)
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], false));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], false));
                 }
-                if (array5[0] == "AT+TIME" && this.Stan_Czas.Checked)
+                if (czesciLinii[0] == "AT+TIME" && this.Stan_Czas.Checked)
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], false));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], false));
                 }
-                if (array5[0] == "AT+SETOUT" && this.Stan_Out.Checked)
+                if (czesciLinii[0] == "AT+SETOUT" && this.Stan_Out.Checked)
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], false));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], false));
                 }
-                if (array5[0] == "AT+SETROL" && this.Stan_Rol.Checked)
+                if (czesciLinii[0] == "AT+SETROL" && this.Stan_Rol.Checked)
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], false));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], false));
                 }
-                if (array5[0] == "AT+SETLAMP" && this.Stan_SetLamp.Checked)
+                if (czesciLinii[0] == "AT+SETLAMP" && this.Stan_SetLamp.Checked)
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], false));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], false));
                 }
                 // AT+FIND frames are always logged, whatever the checkboxes say.
-                if (array5[0] == "AT+FIND")
+                if (czesciLinii[0] == "AT+FIND")
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], false));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], false));
                 }
-                if (array5[0] == "LED" && this.checkBoxStanLed.Checked)
+                if (czesciLinii[0] == "LED" && this.checkBoxStanLed.Checked)
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], false));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], false));
                 }
                 // ERROR frames are the only entries flagged as errors; they print in red and add
                 // to the bad-frame count.
-                if (array5[0] == "ERROR" && this.checkBoxErrors.Checked)
+                if (czesciLinii[0] == "ERROR" && this.checkBoxErrors.Checked)
                 {
-                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, array5[0], array5[1], true));
+                    this.commandHistory.Add(new KomendaTerminal(DateTime.Now, czesciLinii[0], czesciLinii[1], true));
                 }
                 // The history is written out only when vScrollBar1 is at 0. Otherwise entries
                 // build up and appear later in one batch, and their errors are only counted when
@@ -122,19 +122,19 @@ namespace TalveRo
             }
             // A malformed frame (missing fields, non-numeric text, negative id) throws and is
             // counted as a bad frame in the catch below. The status branches are mutually
-            // exclusive on array5[0], so a throw only cuts short the branch for that frame.
+            // exclusive on czesciLinii[0], so a throw only cuts short the branch for that frame.
             try
             {
-                if (array5[0] == "O")
+                if (czesciLinii[0] == "O")
                 {
-                    // array4[0] is "O=<id>". Remove(0, 2) strips "O=", e.g. "O=3,1,0,1,0,0,0"
+                    // polaLinii[0] is "O=<id>". Remove(0, 2) strips "O=", e.g. "O=3,1,0,1,0,0,0"
                     // gives id 3, which matches list index 2. The ushort cast turns "no selection"
                     // (-1) into 0.
-                    if ((ushort)(this.Moduly_Status.SelectedIndex + 1) == Convert.ToUInt16(array4[0].Remove(0, 2)))
+                    if ((ushort)(this.Moduly_Status.SelectedIndex + 1) == Convert.ToUInt16(polaLinii[0].Remove(0, 2)))
                     {
                         // Fields 1 to 6 are the six outputs; only "1" lights a box, and any other
                         // value shows gray.
-                        if (array4[1] == "1")
+                        if (polaLinii[1] == "1")
                         {
                             this.pictureWy1.BackColor = Color.YellowGreen;
                         }
@@ -142,7 +142,7 @@ namespace TalveRo
                         {
                             this.pictureWy1.BackColor = Color.Gray;
                         }
-                        if (array4[2] == "1")
+                        if (polaLinii[2] == "1")
                         {
                             this.pictureWy2.BackColor = Color.YellowGreen;
                         }
@@ -150,7 +150,7 @@ namespace TalveRo
                         {
                             this.pictureWy2.BackColor = Color.Gray;
                         }
-                        if (array4[3] == "1")
+                        if (polaLinii[3] == "1")
                         {
                             this.pictureWy3.BackColor = Color.YellowGreen;
                         }
@@ -158,7 +158,7 @@ namespace TalveRo
                         {
                             this.pictureWy3.BackColor = Color.Gray;
                         }
-                        if (array4[4] == "1")
+                        if (polaLinii[4] == "1")
                         {
                             this.pictureWy4.BackColor = Color.YellowGreen;
                         }
@@ -166,7 +166,7 @@ namespace TalveRo
                         {
                             this.pictureWy4.BackColor = Color.Gray;
                         }
-                        if (array4[5] == "1")
+                        if (polaLinii[5] == "1")
                         {
                             this.pictureWy5.BackColor = Color.YellowGreen;
                         }
@@ -174,7 +174,7 @@ namespace TalveRo
                         {
                             this.pictureWy5.BackColor = Color.Gray;
                         }
-                        if (array4[6] == "1")
+                        if (polaLinii[6] == "1")
                         {
                             this.pictureWy6.BackColor = Color.YellowGreen;
                         }
@@ -186,11 +186,11 @@ namespace TalveRo
                 }
                 // Input frames carry eight states, fields 1 to 8, with the same id layout as
                 // output frames.
-                if (array5[0] == "I")
+                if (czesciLinii[0] == "I")
                 {
-                    if ((ushort)(this.Moduly_Status.SelectedIndex + 1) == Convert.ToUInt16(array4[0].Remove(0, 2)))
+                    if ((ushort)(this.Moduly_Status.SelectedIndex + 1) == Convert.ToUInt16(polaLinii[0].Remove(0, 2)))
                     {
-                        if (array4[1] == "1")
+                        if (polaLinii[1] == "1")
                         {
                             this.pictureWe1.BackColor = Color.Blue;
                         }
@@ -198,7 +198,7 @@ namespace TalveRo
                         {
                             this.pictureWe1.BackColor = Color.Gray;
                         }
-                        if (array4[2] == "1")
+                        if (polaLinii[2] == "1")
                         {
                             this.pictureWe2.BackColor = Color.Blue;
                         }
@@ -206,7 +206,7 @@ namespace TalveRo
                         {
                             this.pictureWe2.BackColor = Color.Gray;
                         }
-                        if (array4[3] == "1")
+                        if (polaLinii[3] == "1")
                         {
                             this.pictureWe3.BackColor = Color.Blue;
                         }
@@ -214,7 +214,7 @@ namespace TalveRo
                         {
                             this.pictureWe3.BackColor = Color.Gray;
                         }
-                        if (array4[4] == "1")
+                        if (polaLinii[4] == "1")
                         {
                             this.pictureWe4.BackColor = Color.Blue;
                         }
@@ -222,7 +222,7 @@ namespace TalveRo
                         {
                             this.pictureWe4.BackColor = Color.Gray;
                         }
-                        if (array4[5] == "1")
+                        if (polaLinii[5] == "1")
                         {
                             this.pictureWe5.BackColor = Color.Blue;
                         }
@@ -230,7 +230,7 @@ namespace TalveRo
                         {
                             this.pictureWe5.BackColor = Color.Gray;
                         }
-                        if (array4[6] == "1")
+                        if (polaLinii[6] == "1")
                         {
                             this.pictureWe6.BackColor = Color.Blue;
                         }
@@ -238,7 +238,7 @@ namespace TalveRo
                         {
                             this.pictureWe6.BackColor = Color.Gray;
                         }
-                        if (array4[7] == "1")
+                        if (polaLinii[7] == "1")
                         {
                             this.pictureWe7.BackColor = Color.Blue;
                         }
@@ -246,7 +246,7 @@ namespace TalveRo
                         {
                             this.pictureWe7.BackColor = Color.Gray;
                         }
-                        if (array4[8] == "1")
+                        if (polaLinii[8] == "1")
                         {
                             this.pictureWe8.BackColor = Color.Blue;
                         }
@@ -258,11 +258,11 @@ namespace TalveRo
                 }
                 // Lamp frames carry eight states, fields 1 to 8, with the same id layout as output
                 // frames.
-                if (array5[0] == "L")
+                if (czesciLinii[0] == "L")
                 {
-                    if ((ushort)(this.Moduly_Status.SelectedIndex + 1) == Convert.ToUInt16(array4[0].Remove(0, 2)))
+                    if ((ushort)(this.Moduly_Status.SelectedIndex + 1) == Convert.ToUInt16(polaLinii[0].Remove(0, 2)))
                     {
-                        if (array4[1] == "1")
+                        if (polaLinii[1] == "1")
                         {
                             this.pictureLamp1.BackColor = Color.Goldenrod;
                         }
@@ -270,7 +270,7 @@ namespace TalveRo
                         {
                             this.pictureLamp1.BackColor = Color.Gray;
                         }
-                        if (array4[2] == "1")
+                        if (polaLinii[2] == "1")
                         {
                             this.pictureLamp2.BackColor = Color.Goldenrod;
                         }
@@ -278,7 +278,7 @@ namespace TalveRo
                         {
                             this.pictureLamp2.BackColor = Color.Gray;
                         }
-                        if (array4[3] == "1")
+                        if (polaLinii[3] == "1")
                         {
                             this.pictureLamp3.BackColor = Color.Goldenrod;
                         }
@@ -286,7 +286,7 @@ namespace TalveRo
                         {
                             this.pictureLamp3.BackColor = Color.Gray;
                         }
-                        if (array4[4] == "1")
+                        if (polaLinii[4] == "1")
                         {
                             this.pictureLamp4.BackColor = Color.Goldenrod;
                         }
@@ -294,7 +294,7 @@ namespace TalveRo
                         {
                             this.pictureLamp4.BackColor = Color.Gray;
                         }
-                        if (array4[5] == "1")
+                        if (polaLinii[5] == "1")
                         {
                             this.pictureLamp5.BackColor = Color.Goldenrod;
                         }
@@ -302,7 +302,7 @@ namespace TalveRo
                         {
                             this.pictureLamp5.BackColor = Color.Gray;
                         }
-                        if (array4[6] == "1")
+                        if (polaLinii[6] == "1")
                         {
                             this.pictureLamp6.BackColor = Color.Goldenrod;
                         }
@@ -310,7 +310,7 @@ namespace TalveRo
                         {
                             this.pictureLamp6.BackColor = Color.Gray;
                         }
-                        if (array4[7] == "1")
+                        if (polaLinii[7] == "1")
                         {
                             this.pictureLamp7.BackColor = Color.Goldenrod;
                         }
@@ -318,7 +318,7 @@ namespace TalveRo
                         {
                             this.pictureLamp7.BackColor = Color.Gray;
                         }
-                        if (array4[8] == "1")
+                        if (polaLinii[8] == "1")
                         {
                             this.pictureLamp8.BackColor = Color.Goldenrod;
                         }
@@ -328,59 +328,59 @@ namespace TalveRo
                         }
                     }
                 }
-                if (array5[0] == "R")
+                if (czesciLinii[0] == "R")
                 {
                     // The terminal scrolls for every shutter frame, even one from another module.
                     this.richTextBox1.ScrollToCaret();
-                    if ((ushort)(this.Moduly_Status.SelectedIndex + 1) == Convert.ToUInt16(array4[0].Remove(0, 2)))
+                    if ((ushort)(this.Moduly_Status.SelectedIndex + 1) == Convert.ToUInt16(polaLinii[0].Remove(0, 2)))
                     {
                         // Shutter states are 0 gray, 1 green-yellow and 2 red. Any other value
                         // leaves the previous color in place.
-                        if (array4[1] == "0")
+                        if (polaLinii[1] == "0")
                         {
                             this.R1.BackColor = Color.Gray;
                         }
-                        if (array4[1] == "2")
+                        if (polaLinii[1] == "2")
                         {
                             this.R1.BackColor = Color.Red;
                         }
-                        if (array4[1] == "1")
+                        if (polaLinii[1] == "1")
                         {
                             this.R1.BackColor = Color.GreenYellow;
                         }
-                        if (array4[2] == "0")
+                        if (polaLinii[2] == "0")
                         {
                             this.R2.BackColor = Color.Gray;
                         }
-                        if (array4[2] == "2")
+                        if (polaLinii[2] == "2")
                         {
                             this.R2.BackColor = Color.Red;
                         }
-                        if (array4[2] == "1")
+                        if (polaLinii[2] == "1")
                         {
                             this.R2.BackColor = Color.GreenYellow;
                         }
-                        if (array4[3] == "0")
+                        if (polaLinii[3] == "0")
                         {
                             this.R3.BackColor = Color.Gray;
                         }
-                        if (array4[3] == "2")
+                        if (polaLinii[3] == "2")
                         {
                             this.R3.BackColor = Color.Red;
                         }
-                        if (array4[3] == "1")
+                        if (polaLinii[3] == "1")
                         {
                             this.R3.BackColor = Color.GreenYellow;
                         }
-                        if (array4[4] == "0")
+                        if (polaLinii[4] == "0")
                         {
                             this.R4.BackColor = Color.Gray;
                         }
-                        if (array4[4] == "2")
+                        if (polaLinii[4] == "2")
                         {
                             this.R4.BackColor = Color.Red;
                         }
-                        if (array4[4] == "1")
+                        if (polaLinii[4] == "1")
                         {
                             this.R4.BackColor = Color.GreenYellow;
                         }
@@ -388,21 +388,21 @@ namespace TalveRo
                 }
                 // Clock frames are not filtered by the selected module. Layout is
                 // "AT+TIME=hh,mm,ss,d", e.g. "AT+TIME=7,5,30,3" shows 07:05:30 and Środa.
-                if (array5[0] == "AT+TIME")
+                if (czesciLinii[0] == "AT+TIME")
                 {
-                    string[] array6 = array4[0].Split('=');
+                    string[] czesciCzasu = polaLinii[0].Split('=');
                     // A negative hour means the system has no RTC module, so the clock fields show
                     // "-" and the three notice labels are shown.
-                    if (Convert.ToInt16(array6[1]) >= 0)
+                    if (Convert.ToInt16(czesciCzasu[1]) >= 0)
                     {
                         // Values 0 to 9 get a leading zero so the clock keeps two digits.
-                        if (Convert.ToInt16(array6[1]) <= 9)
+                        if (Convert.ToInt16(czesciCzasu[1]) <= 9)
                         {
-                            this.Godzina.Text = "0" + array6[1];
+                            this.Godzina.Text = "0" + czesciCzasu[1];
                         }
                         else
                         {
-                            this.Godzina.Text = array6[1];
+                            this.Godzina.Text = czesciCzasu[1];
                         }
                         this.GodzinaKomunikat1.Visible = false;
                         this.GodzinaKomunikat2.Visible = false;
@@ -418,30 +418,30 @@ namespace TalveRo
                         this.GodzinaKomunikat2.Text = "System nie zawiera modułu ";
                         this.GodzinaKomunikat3.Text = "Controller0806RTC.";
                     }
-                    if (Convert.ToInt16(array4[1]) >= 0)
+                    if (Convert.ToInt16(polaLinii[1]) >= 0)
                     {
-                        if (Convert.ToInt16(array4[1]) <= 9)
+                        if (Convert.ToInt16(polaLinii[1]) <= 9)
                         {
-                            this.Minuta.Text = "0" + array4[1];
+                            this.Minuta.Text = "0" + polaLinii[1];
                         }
                         else
                         {
-                            this.Minuta.Text = array4[1];
+                            this.Minuta.Text = polaLinii[1];
                         }
                     }
                     else
                     {
                         this.Minuta.Text = "-";
                     }
-                    if (Convert.ToInt16(array4[2]) >= 0)
+                    if (Convert.ToInt16(polaLinii[2]) >= 0)
                     {
-                        if (Convert.ToInt16(array4[2]) <= 9)
+                        if (Convert.ToInt16(polaLinii[2]) <= 9)
                         {
-                            this.Sekunda.Text = "0" + array4[2];
+                            this.Sekunda.Text = "0" + polaLinii[2];
                         }
                         else
                         {
-                            this.Sekunda.Text = array4[2];
+                            this.Sekunda.Text = polaLinii[2];
                         }
                     }
                     else
@@ -450,33 +450,33 @@ namespace TalveRo
                     }
                     // Day 1 to 7 maps Monday to Sunday. A non-negative value outside that range
                     // leaves the previous day text.
-                    if (Convert.ToInt16(array4[3]) >= 0)
+                    if (Convert.ToInt16(polaLinii[3]) >= 0)
                     {
-                        if (array4[3] == "1")
+                        if (polaLinii[3] == "1")
                         {
                             this.Dzien.Text = "Poniedzialek";
                         }
-                        if (array4[3] == "2")
+                        if (polaLinii[3] == "2")
                         {
                             this.Dzien.Text = "Wtorek";
                         }
-                        if (array4[3] == "3")
+                        if (polaLinii[3] == "3")
                         {
                             this.Dzien.Text = "Środa";
                         }
-                        if (array4[3] == "4")
+                        if (polaLinii[3] == "4")
                         {
                             this.Dzien.Text = "Czwartek";
                         }
-                        if (array4[3] == "5")
+                        if (polaLinii[3] == "5")
                         {
                             this.Dzien.Text = "Piątek";
                         }
-                        if (array4[3] == "6")
+                        if (polaLinii[3] == "6")
                         {
                             this.Dzien.Text = "Sobota";
                         }
-                        if (array4[3] == "7")
+                        if (polaLinii[3] == "7")
                         {
                             this.Dzien.Text = "Niedziela";
                         }
@@ -486,83 +486,79 @@ namespace TalveRo
                         this.Dzien.Text = "-";
                     }
                 }
-                if (array5[0] == "T")
+                if (czesciLinii[0] == "T")
                 {
-                    string[] array7 = array4[0].Split('=');
                     // Temperature layout is "T=<id>,<sensor 1-4>,<whole>,<fraction>", e.g.
                     // "T=2,1,21,5" shows "21,5 ℃" for sensor 1 when module 2 is selected.
-                    if ((ushort)(this.Moduly_Status.SelectedIndex + 1) == Convert.ToUInt16(array4[0].Remove(0, 2)))
+                    if ((ushort)(this.Moduly_Status.SelectedIndex + 1) == Convert.ToUInt16(polaLinii[0].Remove(0, 2)))
                     {
-                        int num = Convert.ToInt16(array4[1]);
-                        int num2 = Convert.ToInt16(array4[2]);
-                        int num3 = Convert.ToInt16(array4[3]);
+                        int czujnik = Convert.ToInt16(polaLinii[1]);
+                        int calkowita = Convert.ToInt16(polaLinii[2]);
+                        int ulamek = Convert.ToInt16(polaLinii[3]);
                         // A fraction of -1 marks a sensor that was not found. A sensor number
                         // outside 1 to 4 changes nothing.
-                        if (num3 != -1 && num == 1)
+                        if (ulamek != -1 && czujnik == 1)
                         {
                             this.Czujnik1Szukanie.Text = "Czujnik 1: znaleziony";
-                            this.Czujnik1.Text = Convert.ToString(num2) + "," + Convert.ToString(num3) + " ℃";
+                            this.Czujnik1.Text = Convert.ToString(calkowita) + "," + Convert.ToString(ulamek) + " ℃";
                         }
-                        if (num3 == -1 && num == 1)
+                        if (ulamek == -1 && czujnik == 1)
                         {
                             this.Czujnik1Szukanie.Text = "Czujnik 1: nie znaleziony";
                             this.Czujnik1.Text = "...";
                         }
-                        if (num3 != -1 && num == 2)
+                        if (ulamek != -1 && czujnik == 2)
                         {
                             this.Czujnik2Szukanie.Text = "Czujnik 2: znaleziony";
-                            this.Czujnik2.Text = Convert.ToString(num2) + "," + Convert.ToString(num3) + " ℃";
+                            this.Czujnik2.Text = Convert.ToString(calkowita) + "," + Convert.ToString(ulamek) + " ℃";
                         }
-                        if (num3 == -1 && num == 2)
+                        if (ulamek == -1 && czujnik == 2)
                         {
                             this.Czujnik2Szukanie.Text = "Czujnik 2: nie znaleziony";
                             this.Czujnik2.Text = "...";
                         }
-                        if (num3 != -1 && num == 3)
+                        if (ulamek != -1 && czujnik == 3)
                         {
                             this.Czujnik3Szukanie.Text = "Czujnik 3: znaleziony";
-                            this.Czujnik3.Text = Convert.ToString(num2) + "," + Convert.ToString(num3) + " ℃";
+                            this.Czujnik3.Text = Convert.ToString(calkowita) + "," + Convert.ToString(ulamek) + " ℃";
                         }
-                        if (num3 == -1 && num == 3)
+                        if (ulamek == -1 && czujnik == 3)
                         {
                             this.Czujnik3Szukanie.Text = "Czujnik 3: nie znaleziony";
                             this.Czujnik3.Text = "...";
                         }
-                        if (num3 != -1 && num == 4)
+                        if (ulamek != -1 && czujnik == 4)
                         {
                             this.Czujnik4Szukanie.Text = "Czujnik 4: znaleziony";
-                            this.Czujnik4.Text = Convert.ToString(num2) + "," + Convert.ToString(num3) + " ℃";
+                            this.Czujnik4.Text = Convert.ToString(calkowita) + "," + Convert.ToString(ulamek) + " ℃";
                         }
-                        if (num3 == -1 && num == 4)
+                        if (ulamek == -1 && czujnik == 4)
                         {
                             this.Czujnik4Szukanie.Text = "Czujnik 4: nie znaleziony";
                             this.Czujnik4.Text = "...";
                         }
                     }
                 }
-                if (array5[0] == "LED")
+                if (czesciLinii[0] == "LED")
                 {
                     // LED layout is "LED=<id>,<x>,<value>". Field 1 is not read here.
-                    string[] array8 = array5[1].Split(new char[]
-                    {
-                        ','
-                    });
-                    int num4 = Convert.ToInt32(array8[0]);
-                    int num5 = Convert.ToInt32(array8[2]);
+                    string[] polaLed = czesciLinii[1].Split(',');
+                    int idModulu = Convert.ToInt32(polaLed[0]);
+                    int wartosc = Convert.ToInt32(polaLed[2]);
                     // ignoreFeedBack turns off all updates from LED feedback.
-                    if (this.Moduly_Status.SelectedIndex + 1 == num4 && !this.ignoreFeedBack)
+                    if (this.Moduly_Status.SelectedIndex + 1 == idModulu && !this.ignoreFeedBack)
                     {
                         // Debounce: a new value must arrive in three frames in a row before it is
                         // accepted. The first frame stores it in previousValLed, the second sets
                         // the counter to 1 and the third sets it to 2. A value equal to the
                         // control's current value never advances the counter.
-                        if ((decimal)num5 != this.numericUpDown3.Value && num5 == this.previousValLed)
+                        if (wartosc != this.numericUpDown3.Value && wartosc == this.previousValLed)
                         {
                             this.feedbackCounter++;
                         }
-                        else if (num5 != this.previousValLed)
+                        else if (wartosc != this.previousValLed)
                         {
-                            this.previousValLed = num5;
+                            this.previousValLed = wartosc;
                             this.feedbackCounter = 0;
                         }
                         if (this.feedbackCounter == 2)
@@ -572,7 +568,7 @@ namespace TalveRo
                             this.feedback = true;
                             // A value outside the control's Minimum/Maximum throws here and is
                             // counted as a bad frame.
-                            this.numericUpDown3.Value = num5;
+                            this.numericUpDown3.Value = wartosc;
                             this.feedbackCounter = 0;
                         }
                     }
@@ -585,16 +581,16 @@ namespace TalveRo
             }
             // This block sits outside the try, so a malformed AT+FIND frame throws out of rx_parse
             // and Wykonanie_Calego_Rx_Parse is not signalled.
-            if (array3[0] == "AT+FIND")
+            if (czesci[0] == "AT+FIND")
             {
-                int length = array2[0].Length;
-                // num7 always works out to 8, the length of "AT+FIND=", e.g. "AT+FIND=3,<mac>,1"
+                int length = pola[0].Length;
+                // poczatekId always works out to 8, the length of "AT+FIND=", e.g. "AT+FIND=3,<mac>,1"
                 // gives id 3.
-                int num6 = length - 8;
+                int dlugoscId = length - 8;
                 int rowIndex = 0;
-                int num7 = length - num6;
-                array2[0] = array2[0].Trim();
-                rowIndex = Convert.ToInt16(array2[0].Substring(num7));
+                int poczatekId = length - dlugoscId;
+                pola[0] = pola[0].Trim();
+                rowIndex = Convert.ToInt16(pola[0].Substring(poczatekId));
                 // Id 1 starts a new scan listing, so the grid is emptied. Grid rows, oConfigList
                 // and oListaModulow are all indexed by id - 1, so ids must arrive in order 1, 2, 3
                 // with no gaps.
@@ -605,32 +601,32 @@ namespace TalveRo
                 this.dataGridView1.Rows.Add(1);
                 this.dataGridView1.Rows[rowIndex - 1].Cells[0].Value = rowIndex;
                 this.dataGridView1.Rows[rowIndex - 1].Cells[1].Value = rowIndex;
-                this.dataGridView1.Rows[rowIndex - 1].Cells[2].Value = array2[1];
+                this.dataGridView1.Rows[rowIndex - 1].Cells[2].Value = pola[1];
                 // Type codes 1 to 5 are turned into model names. Any other code stays as the raw
                 // text and gets only the Ustawienia and OnLine branches.
-                if (array2[2].Trim() == "1")
+                if (pola[2].Trim() == "1")
                 {
-                    array2[2] = "PELBENIX Controller0806";
+                    pola[2] = "PELBENIX Controller0806";
                 }
-                if (array2[2].Trim() == "2")
+                if (pola[2].Trim() == "2")
                 {
-                    array2[2] = "PELBENIX Controller0806RTC";
+                    pola[2] = "PELBENIX Controller0806RTC";
                 }
-                if (array2[2].Trim() == "3")
+                if (pola[2].Trim() == "3")
                 {
-                    array2[2] = "PELBENIX Roller Shutter0804";
+                    pola[2] = "PELBENIX Roller Shutter0804";
                 }
-                if (array2[2].Trim() == "4")
+                if (pola[2].Trim() == "4")
                 {
-                    array2[2] = "PELBENIX Controller0806T";
+                    pola[2] = "PELBENIX Controller0806T";
                 }
-                if (array2[2].Trim() == "5")
+                if (pola[2].Trim() == "5")
                 {
-                    array2[2] = "DVA to PELBENIX";
+                    pola[2] = "DVA to PELBENIX";
                 }
-                this.dataGridView1.Rows[rowIndex - 1].Cells[3].Value = array2[2];
+                this.dataGridView1.Rows[rowIndex - 1].Cells[3].Value = pola[2];
                 // The model name is passed both as type and as description.
-                this.Config_DodajModul(array2[1], array2[2], array2[2]);
+                this.Config_DodajModul(pola[1], pola[2], pola[2]);
                 // The new module is built from the config entry at id - 1, so Config_DodajModul
                 // must have appended it at that position.
                 this.oListaModulow.Add(new Form1.Modul(rowIndex, this.oConfigList[rowIndex - 1].MAC, this.oConfigList[rowIndex - 1].TypModulu, this.oConfigList[rowIndex - 1].OpisModulu));
@@ -643,34 +639,34 @@ namespace TalveRo
                 // "key=id,item" so a node can be mapped back to its module.
                 this.treeView1.Nodes.Add(this.oConfigList[rowIndex - 1].OpisModulu + " (ID=" + Convert.ToString(rowIndex) + ")").Name = "Modul=" + Convert.ToString(rowIndex);
                 this.treeView1.Nodes[rowIndex].Nodes.Add("Ustawienia").Name = "Ustawienia=" + Convert.ToString(rowIndex);
-                if (array2[2] == "PELBENIX Roller Shutter0804")
+                if (pola[2] == "PELBENIX Roller Shutter0804")
                 {
                     // Nodes[1] below is this Funkcje branch, because Ustawienia was added first at
                     // index 0.
                     this.treeView1.Nodes[rowIndex].Nodes.Add("Funkcje").Name = "Funkcje=" + Convert.ToString(rowIndex);
-                    for (int num8 = 1; num8 <= 16; num8++)
+                    for (int nrFunkcji = 1; nrFunkcji <= 16; nrFunkcji++)
                     {
-                        this.treeView1.Nodes[rowIndex].Nodes[1].Nodes.Add("Funkcja " + Convert.ToString(num8)).Name = "FunkcjaRoller=" + Convert.ToString(rowIndex) + "," + Convert.ToString(num8);
+                        this.treeView1.Nodes[rowIndex].Nodes[1].Nodes.Add("Funkcja " + Convert.ToString(nrFunkcji)).Name = "FunkcjaRoller=" + Convert.ToString(rowIndex) + "," + Convert.ToString(nrFunkcji);
                     }
                     this.treeView1.Nodes[rowIndex].Nodes.Add("Logika").Name = "Logiki=" + Convert.ToString(rowIndex);
                 }
-                if (array2[2] == "PELBENIX Controller0806" || array2[2] == "PELBENIX Controller0806RTC" || array2[2] == "PELBENIX Controller0806T")
+                if (pola[2] == "PELBENIX Controller0806" || pola[2] == "PELBENIX Controller0806RTC" || pola[2] == "PELBENIX Controller0806T")
                 {
                     this.treeView1.Nodes[rowIndex].Nodes.Add("Funkcje").Name = "Funkcje=" + Convert.ToString(rowIndex);
-                    for (int num9 = 1; num9 <= 16; num9++)
+                    for (int nrFunkcji = 1; nrFunkcji <= 16; nrFunkcji++)
                     {
                         // Controllers get 16 function nodes. Nodes[2] below is the Sekwencja
                         // branch with 8 sequence nodes.
-                        this.treeView1.Nodes[rowIndex].Nodes[1].Nodes.Add("Funkcja " + Convert.ToString(num9)).Name = "Funkcja=" + Convert.ToString(rowIndex) + "," + Convert.ToString(num9);
+                        this.treeView1.Nodes[rowIndex].Nodes[1].Nodes.Add("Funkcja " + Convert.ToString(nrFunkcji)).Name = "Funkcja=" + Convert.ToString(rowIndex) + "," + Convert.ToString(nrFunkcji);
                     }
                     this.treeView1.Nodes[rowIndex].Nodes.Add("Sekwencja").Name = "Sekwencje=" + Convert.ToString(rowIndex);
-                    for (int num10 = 1; num10 <= 8; num10++)
+                    for (int nrSekwencji = 1; nrSekwencji <= 8; nrSekwencji++)
                     {
-                        this.treeView1.Nodes[rowIndex].Nodes[2].Nodes.Add("Sekwencje " + Convert.ToString(num10)).Name = "Sekwencja=" + Convert.ToString(rowIndex) + "," + Convert.ToString(num10);
+                        this.treeView1.Nodes[rowIndex].Nodes[2].Nodes.Add("Sekwencje " + Convert.ToString(nrSekwencji)).Name = "Sekwencja=" + Convert.ToString(rowIndex) + "," + Convert.ToString(nrSekwencji);
                     }
                     this.treeView1.Nodes[rowIndex].Nodes.Add("Logika").Name = "Logiki=" + Convert.ToString(rowIndex);
                 }
-                if (array2[2] == "PELBENIX Controller0806RTC")
+                if (pola[2] == "PELBENIX Controller0806RTC")
                 {
                     this.treeView1.Nodes[rowIndex].Nodes.Add("Czas").Name = "Czasy=" + Convert.ToString(rowIndex);
                 }
@@ -1060,9 +1056,7 @@ namespace TalveRo
             this.Nr = 0;
             for (int i = 1; i <= 32; i++)
             {
-                string text = "";
-                text = "AT+Search=0," + Convert.ToString(i);
-                this.KomendyAT[this.Nr] = text;
+                this.KomendyAT[this.Nr] = "AT+Search=0," + Convert.ToString(i);
                 this.Nr++;
             }
             // The serial path sends a bare "AT" first. The network path sends the KomendyAT entry
@@ -1228,14 +1222,14 @@ namespace TalveRo
             }
             // The module id sent is Wyslij_ID_Mod's zero-based index as it stands. The status
             // panel instead compares received ids with SelectedIndex + 1.
-            string text2 = "AT+SetOut=" + Convert.ToString(this.Wyslij_ID_Mod.SelectedIndex) + text;
+            string komenda = "AT+SetOut=" + Convert.ToString(this.Wyslij_ID_Mod.SelectedIndex) + text;
             if (this.radiobutton_COM.Checked)
             {
                 // The serial path sends only when label1 reads "Połączony". The network path below
                 // sends without that check.
                 if (this.label1.Text == "Połączony")
                 {
-                    this.serialPort1.Write(text2 + "\r\n");
+                    this.serialPort1.Write(komenda + "\r\n");
                     return;
                 }
                 MessageBox.Show("Brak połaczenia z modułem!!!");
@@ -1243,7 +1237,7 @@ namespace TalveRo
             }
             else
             {
-                this.Send(this.client, text2 + "\r\n");
+                this.Send(this.client, komenda + "\r\n");
             }
         }
 
