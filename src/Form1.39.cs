@@ -39,8 +39,7 @@ namespace TalveRo
                 // reading a missing position throws IndexOutOfRangeException partway through, and
                 // the flags set before it keep their new values. For example, "10100000" ticks
                 // inputs 1 and 3 only.
-                bool flag = this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[0] == '1';
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[0] == '1')
                 {
                     this.StrukturaSekwencji.checkSekWe1 = true;
                 }
@@ -48,8 +47,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.checkSekWe1 = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[1] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[1] == '1')
                 {
                     this.StrukturaSekwencji.checkSekWe2 = true;
                 }
@@ -57,8 +55,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.checkSekWe2 = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[2] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[2] == '1')
                 {
                     this.StrukturaSekwencji.checkSekWe3 = true;
                 }
@@ -66,8 +63,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.checkSekWe3 = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[3] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[3] == '1')
                 {
                     this.StrukturaSekwencji.checkSekWe4 = true;
                 }
@@ -75,8 +71,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.checkSekWe4 = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[4] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[4] == '1')
                 {
                     this.StrukturaSekwencji.checkSekWe5 = true;
                 }
@@ -84,8 +79,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.checkSekWe5 = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[5] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[5] == '1')
                 {
                     this.StrukturaSekwencji.checkSekWe6 = true;
                 }
@@ -93,8 +87,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.checkSekWe6 = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[6] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[6] == '1')
                 {
                     this.StrukturaSekwencji.checkSekWe7 = true;
                 }
@@ -102,8 +95,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.checkSekWe7 = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[7] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].AktywacjaWejscia[7] == '1')
                 {
                     this.StrukturaSekwencji.checkSekWe8 = true;
                 }
@@ -115,8 +107,7 @@ namespace TalveRo
                 // and position 5 is output 6, and the target field ends in Kn: Krok_1_On[2] sets
                 // radioWy3K1on. Both strings need at least 6 characters. Characters past position
                 // 5 are never read.
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_1_On[0] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_1_On[0] == '1')
                 {
                     this.StrukturaSekwencji.radioWy1K1on = true;
                 }
@@ -124,8 +115,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy1K1on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_1_On[1] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_1_On[1] == '1')
                 {
                     this.StrukturaSekwencji.radioWy2K1on = true;
                 }
@@ -133,8 +123,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy2K1on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_1_On[2] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_1_On[2] == '1')
                 {
                     this.StrukturaSekwencji.radioWy3K1on = true;
                 }
@@ -142,8 +131,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy3K1on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_1_On[3] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_1_On[3] == '1')
                 {
                     this.StrukturaSekwencji.radioWy4K1on = true;
                 }
@@ -151,8 +139,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy4K1on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_1_On[4] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_1_On[4] == '1')
                 {
                     this.StrukturaSekwencji.radioWy5K1on = true;
                 }
@@ -160,8 +147,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy5K1on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_1_On[5] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_1_On[5] == '1')
                 {
                     this.StrukturaSekwencji.radioWy6K1on = true;
                 }
@@ -172,8 +158,7 @@ namespace TalveRo
                 // The off string is read independently of the on string. An output can therefore
                 // end up with both its on and off flag set for a step, or with neither; this
                 // method keeps exactly what the stored strings say.
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_1_Off[0] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_1_Off[0] == '1')
                 {
                     this.StrukturaSekwencji.radioWy1K1off = true;
                 }
@@ -181,8 +166,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy1K1off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_1_Off[1] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_1_Off[1] == '1')
                 {
                     this.StrukturaSekwencji.radioWy2K1off = true;
                 }
@@ -190,8 +174,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy2K1off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_1_Off[2] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_1_Off[2] == '1')
                 {
                     this.StrukturaSekwencji.radioWy3K1off = true;
                 }
@@ -199,8 +182,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy3K1off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_1_Off[3] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_1_Off[3] == '1')
                 {
                     this.StrukturaSekwencji.radioWy4K1off = true;
                 }
@@ -208,8 +190,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy4K1off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_1_Off[4] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_1_Off[4] == '1')
                 {
                     this.StrukturaSekwencji.radioWy5K1off = true;
                 }
@@ -217,8 +198,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy5K1off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_1_Off[5] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_1_Off[5] == '1')
                 {
                     this.StrukturaSekwencji.radioWy6K1off = true;
                 }
@@ -227,8 +207,7 @@ namespace TalveRo
                     this.StrukturaSekwencji.radioWy6K1off = false;
                 }
                 // Step 2 on, same layout: position i sets output i+1 in the K2 fields.
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_2_On[0] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_2_On[0] == '1')
                 {
                     this.StrukturaSekwencji.radioWy1K2on = true;
                 }
@@ -236,8 +215,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy1K2on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_2_On[1] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_2_On[1] == '1')
                 {
                     this.StrukturaSekwencji.radioWy2K2on = true;
                 }
@@ -245,8 +223,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy2K2on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_2_On[2] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_2_On[2] == '1')
                 {
                     this.StrukturaSekwencji.radioWy3K2on = true;
                 }
@@ -254,8 +231,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy3K2on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_2_On[3] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_2_On[3] == '1')
                 {
                     this.StrukturaSekwencji.radioWy4K2on = true;
                 }
@@ -263,8 +239,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy4K2on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_2_On[4] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_2_On[4] == '1')
                 {
                     this.StrukturaSekwencji.radioWy5K2on = true;
                 }
@@ -272,8 +247,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy5K2on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_2_On[5] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_2_On[5] == '1')
                 {
                     this.StrukturaSekwencji.radioWy6K2on = true;
                 }
@@ -282,8 +256,7 @@ namespace TalveRo
                     this.StrukturaSekwencji.radioWy6K2on = false;
                 }
                 // Step 2 off, read separately from step 2 on.
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_2_Off[0] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_2_Off[0] == '1')
                 {
                     this.StrukturaSekwencji.radioWy1K2off = true;
                 }
@@ -291,8 +264,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy1K2off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_2_Off[1] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_2_Off[1] == '1')
                 {
                     this.StrukturaSekwencji.radioWy2K2off = true;
                 }
@@ -300,8 +272,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy2K2off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_2_Off[2] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_2_Off[2] == '1')
                 {
                     this.StrukturaSekwencji.radioWy3K2off = true;
                 }
@@ -309,8 +280,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy3K2off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_2_Off[3] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_2_Off[3] == '1')
                 {
                     this.StrukturaSekwencji.radioWy4K2off = true;
                 }
@@ -318,8 +288,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy4K2off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_2_Off[4] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_2_Off[4] == '1')
                 {
                     this.StrukturaSekwencji.radioWy5K2off = true;
                 }
@@ -327,8 +296,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy5K2off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_2_Off[5] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_2_Off[5] == '1')
                 {
                     this.StrukturaSekwencji.radioWy6K2off = true;
                 }
@@ -337,8 +305,7 @@ namespace TalveRo
                     this.StrukturaSekwencji.radioWy6K2off = false;
                 }
                 // Step 3 on; the string needs 6 characters even if the sequence uses fewer steps.
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_3_On[0] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_3_On[0] == '1')
                 {
                     this.StrukturaSekwencji.radioWy1K3on = true;
                 }
@@ -346,8 +313,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy1K3on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_3_On[1] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_3_On[1] == '1')
                 {
                     this.StrukturaSekwencji.radioWy2K3on = true;
                 }
@@ -355,8 +321,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy2K3on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_3_On[2] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_3_On[2] == '1')
                 {
                     this.StrukturaSekwencji.radioWy3K3on = true;
                 }
@@ -364,8 +329,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy3K3on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_3_On[3] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_3_On[3] == '1')
                 {
                     this.StrukturaSekwencji.radioWy4K3on = true;
                 }
@@ -373,8 +337,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy4K3on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_3_On[4] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_3_On[4] == '1')
                 {
                     this.StrukturaSekwencji.radioWy5K3on = true;
                 }
@@ -382,8 +345,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy5K3on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_3_On[5] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_3_On[5] == '1')
                 {
                     this.StrukturaSekwencji.radioWy6K3on = true;
                 }
@@ -392,8 +354,7 @@ namespace TalveRo
                     this.StrukturaSekwencji.radioWy6K3on = false;
                 }
                 // Step 3 off.
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_3_Off[0] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_3_Off[0] == '1')
                 {
                     this.StrukturaSekwencji.radioWy1K3off = true;
                 }
@@ -401,8 +362,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy1K3off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_3_Off[1] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_3_Off[1] == '1')
                 {
                     this.StrukturaSekwencji.radioWy2K3off = true;
                 }
@@ -410,8 +370,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy2K3off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_3_Off[2] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_3_Off[2] == '1')
                 {
                     this.StrukturaSekwencji.radioWy3K3off = true;
                 }
@@ -419,8 +378,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy3K3off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_3_Off[3] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_3_Off[3] == '1')
                 {
                     this.StrukturaSekwencji.radioWy4K3off = true;
                 }
@@ -428,8 +386,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy4K3off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_3_Off[4] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_3_Off[4] == '1')
                 {
                     this.StrukturaSekwencji.radioWy5K3off = true;
                 }
@@ -437,8 +394,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy5K3off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_3_Off[5] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_3_Off[5] == '1')
                 {
                     this.StrukturaSekwencji.radioWy6K3off = true;
                 }
@@ -447,8 +403,7 @@ namespace TalveRo
                     this.StrukturaSekwencji.radioWy6K3off = false;
                 }
                 // Step 4 on; still read when IloscKrokow is below 4.
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_4_On[0] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_4_On[0] == '1')
                 {
                     this.StrukturaSekwencji.radioWy1K4on = true;
                 }
@@ -456,8 +411,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy1K4on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_4_On[1] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_4_On[1] == '1')
                 {
                     this.StrukturaSekwencji.radioWy2K4on = true;
                 }
@@ -465,8 +419,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy2K4on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_4_On[2] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_4_On[2] == '1')
                 {
                     this.StrukturaSekwencji.radioWy3K4on = true;
                 }
@@ -474,8 +427,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy3K4on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_4_On[3] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_4_On[3] == '1')
                 {
                     this.StrukturaSekwencji.radioWy4K4on = true;
                 }
@@ -483,8 +435,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy4K4on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_4_On[4] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_4_On[4] == '1')
                 {
                     this.StrukturaSekwencji.radioWy5K4on = true;
                 }
@@ -492,8 +443,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy5K4on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_4_On[5] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_4_On[5] == '1')
                 {
                     this.StrukturaSekwencji.radioWy6K4on = true;
                 }
@@ -502,8 +452,7 @@ namespace TalveRo
                     this.StrukturaSekwencji.radioWy6K4on = false;
                 }
                 // Step 4 off.
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_4_Off[0] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_4_Off[0] == '1')
                 {
                     this.StrukturaSekwencji.radioWy1K4off = true;
                 }
@@ -511,8 +460,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy1K4off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_4_Off[1] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_4_Off[1] == '1')
                 {
                     this.StrukturaSekwencji.radioWy2K4off = true;
                 }
@@ -520,8 +468,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy2K4off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_4_Off[2] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_4_Off[2] == '1')
                 {
                     this.StrukturaSekwencji.radioWy3K4off = true;
                 }
@@ -529,8 +476,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy3K4off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_4_Off[3] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_4_Off[3] == '1')
                 {
                     this.StrukturaSekwencji.radioWy4K4off = true;
                 }
@@ -538,8 +484,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy4K4off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_4_Off[4] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_4_Off[4] == '1')
                 {
                     this.StrukturaSekwencji.radioWy5K4off = true;
                 }
@@ -547,8 +492,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy5K4off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_4_Off[5] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_4_Off[5] == '1')
                 {
                     this.StrukturaSekwencji.radioWy6K4off = true;
                 }
@@ -558,8 +502,7 @@ namespace TalveRo
                 }
                 // Step 5 on, the last step the struct has fields for; Krok strings beyond step 5
                 // are not read.
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_5_On[0] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_5_On[0] == '1')
                 {
                     this.StrukturaSekwencji.radioWy1K5on = true;
                 }
@@ -567,8 +510,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy1K5on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_5_On[1] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_5_On[1] == '1')
                 {
                     this.StrukturaSekwencji.radioWy2K5on = true;
                 }
@@ -576,8 +518,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy2K5on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_5_On[2] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_5_On[2] == '1')
                 {
                     this.StrukturaSekwencji.radioWy3K5on = true;
                 }
@@ -585,8 +526,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy3K5on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_5_On[3] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_5_On[3] == '1')
                 {
                     this.StrukturaSekwencji.radioWy4K5on = true;
                 }
@@ -594,8 +534,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy4K5on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_5_On[4] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_5_On[4] == '1')
                 {
                     this.StrukturaSekwencji.radioWy5K5on = true;
                 }
@@ -603,8 +542,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy5K5on = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_5_On[5] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_5_On[5] == '1')
                 {
                     this.StrukturaSekwencji.radioWy6K5on = true;
                 }
@@ -614,8 +552,7 @@ namespace TalveRo
                 }
                 // Step 5 off. The struct's final fields are set here, so an exception anywhere
                 // earlier leaves these from the previous sequence.
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_5_Off[0] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_5_Off[0] == '1')
                 {
                     this.StrukturaSekwencji.radioWy1K5off = true;
                 }
@@ -623,8 +560,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy1K5off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_5_Off[1] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_5_Off[1] == '1')
                 {
                     this.StrukturaSekwencji.radioWy2K5off = true;
                 }
@@ -632,8 +568,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy2K5off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_5_Off[2] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_5_Off[2] == '1')
                 {
                     this.StrukturaSekwencji.radioWy3K5off = true;
                 }
@@ -641,8 +576,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy3K5off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_5_Off[3] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_5_Off[3] == '1')
                 {
                     this.StrukturaSekwencji.radioWy4K5off = true;
                 }
@@ -650,8 +584,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy4K5off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_5_Off[4] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_5_Off[4] == '1')
                 {
                     this.StrukturaSekwencji.radioWy5K5off = true;
                 }
@@ -659,8 +592,7 @@ namespace TalveRo
                 {
                     this.StrukturaSekwencji.radioWy5K5off = false;
                 }
-                flag = (this.oSekwencjaList[Nr_Sekwencji].Krok_5_Off[5] == '1');
-                if (flag)
+                if (this.oSekwencjaList[Nr_Sekwencji].Krok_5_Off[5] == '1')
                 {
                     this.StrukturaSekwencji.radioWy6K5off = true;
                 }
@@ -683,8 +615,7 @@ namespace TalveRo
                 string fileNameWithPath = NazwaPliku + "Sekwencja.xml";
                 // Writing happens only when the list holds at least one element. With zero
                 // elements nothing is written, and an existing file at this path is left as it was.
-                bool flag = this.oSekwencjaList.Count > 0;
-                if (flag)
+                if (this.oSekwencjaList.Count > 0)
                 {
                     XmlRootAttribute xmlRootAttribute = new XmlRootAttribute();
                     // Anything reading this file back with XmlSerializer must use the same root
