@@ -537,7 +537,7 @@ namespace TalveRo
         /// Loads a project stored in the database as one row of byte columns. The archive flag
         /// switches both the table and the ID lookup.
         /// </summary>
-        public async Task OpenProjectForSql(string projektName, string owner, DateTime editTime, FTP_Config obj, bool archiwum)
+        public async Task OpenProjectForSql(string projektName, string owner, DateTime editTime, FTP_Config okno, bool archiwum)
         {
             try
             {
@@ -545,8 +545,8 @@ namespace TalveRo
                 // There are 2 fixed columns plus 30 modules * 3 columns, which makes 92 columns.
                 // One step per column keeps the bar below its Maximum of 100, provided only one
                 // row is returned.
-                obj.progressBar1.Maximum = 100;
-                obj.progressBar1.Value = progressBar1.Minimum;
+                okno.progressBar1.Maximum = 100;
+                okno.progressBar1.Value = progressBar1.Minimum;
 
                 List<Plik> files = new List<Plik>();
 
@@ -594,7 +594,7 @@ namespace TalveRo
                     {
                         foreach (string nazwa in nazwyPlikow)
                         {
-                            obj.progressBar1.Value += 1;
+                            okno.progressBar1.Value += 1;
                             try
                             {
                                 // A column holding NULL cannot be cast to byte[]. The exception is
@@ -605,8 +605,8 @@ namespace TalveRo
                             catch { /* brak pliku */}
                         }
                     }
-                    obj.progressBar1.Value = progressBar1.Minimum;
-                    obj.progressBar1.Visible = false;
+                    okno.progressBar1.Value = progressBar1.Minimum;
+                    okno.progressBar1.Visible = false;
                 }
                 
                 
@@ -615,7 +615,7 @@ namespace TalveRo
                 // assigned to it.
                 foreach (var plik in files)
                 {
-                    obj.progressBar1.Value += 1;
+                    okno.progressBar1.Value += 1;
                     // This test must come before the Config test, because "CONFIG_TCP_IP" also
                     // contains "CONFIG".
                     if (plik.nazwa.ToUpper() == "Config_TCP_IP".ToUpper()) //konfiguracja połączenia

@@ -925,7 +925,7 @@ namespace TalveRo
 
             }
         }
-        public static async Task MakeSynchronize(Form1 obj)
+        public static async Task MakeSynchronize(Form1 okno)
         {
             listLocalProjects.Clear();
             List<string>[] projekty = await SQL.GetProjectList();
@@ -937,9 +937,9 @@ namespace TalveRo
                 FTP_Config.loadLogin = projekty[0].Count;
                         if (!Directory.Exists(Form1.projectsPath + "/" + projekty[0][i]))
                         {
-                            obj.Invoke((MethodInvoker)(() => { 
-                                obj.button4.BackColor = Color.Gold;
-                                obj.button4.Image = Properties.Resources.twotone_sync_problem_white_24dp1;
+                            okno.Invoke((MethodInvoker)(() => { 
+                                okno.button4.BackColor = Color.Gold;
+                                okno.button4.Image = Properties.Resources.twotone_sync_problem_white_24dp1;
                             }));
                             await DownloadProjectFromSql(Convert.ToInt32(projekty[3][i]), Convert.ToDateTime(projekty[1][i]));
                         }
@@ -949,9 +949,9 @@ namespace TalveRo
             {
                 if (!projekty[0].Contains(projektLocal.nazwa))
                 {
-                    obj.Invoke((MethodInvoker)(() => {
-                        obj.button4.BackColor = Color.Gold;
-                        obj.button4.Image = Properties.Resources.twotone_sync_problem_white_24dp1;
+                    okno.Invoke((MethodInvoker)(() => {
+                        okno.button4.BackColor = Color.Gold;
+                        okno.button4.Image = Properties.Resources.twotone_sync_problem_white_24dp1;
                     }));
                     await UploadProject(Form1.projectsPath + "/" + projektLocal.nazwa, false, idActualUser);
                 }
@@ -979,9 +979,9 @@ namespace TalveRo
                         // A newer local copy always goes up, as in MakeSynchronize(); ShareNewVersion decides only
                         // whether the new version is shared again.
                         {
-                            obj.Invoke((MethodInvoker)(() => { 
-                                obj.button4.BackColor = Color.Gold;
-                                obj.button4.Image = Properties.Resources.twotone_sync_problem_white_24dp1;
+                            okno.Invoke((MethodInvoker)(() => { 
+                                okno.button4.BackColor = Color.Gold;
+                                okno.button4.Image = Properties.Resources.twotone_sync_problem_white_24dp1;
                             }));
                             await DeleteShare(projektLocal.nazwa, user, true);
                             await UploadProject(Form1.projectsPath + "/" + projektLocal.nazwa, false, idActualUser);
@@ -994,9 +994,9 @@ namespace TalveRo
                     }
                     if (tSql > tLokalny)
                     {
-                        obj.Invoke((MethodInvoker)(() => { 
-                            obj.button4.BackColor = Color.Gold;
-                            obj.button4.Image = Properties.Resources.twotone_sync_problem_white_24dp1;
+                        okno.Invoke((MethodInvoker)(() => { 
+                            okno.button4.BackColor = Color.Gold;
+                            okno.button4.Image = Properties.Resources.twotone_sync_problem_white_24dp1;
                         }));
                         if (idOpenLocalProject != await GetProjectID(projekty[0][projekty[0].IndexOf(projektLocal.nazwa)], user, projekty[1][projekty[0].IndexOf(projektLocal.nazwa)]))
                         {
@@ -1011,7 +1011,7 @@ namespace TalveRo
                                 if (result == DialogResult.Yes)
                                 {
                                     await DownloadProjectFromSql(Convert.ToInt32(projekty[3][projekty[0].IndexOf(projektLocal.nazwa)]), tSql);
-                                    await obj.OpenProjectForSql(projektLocal.nazwa);
+                                    await okno.OpenProjectForSql(projektLocal.nazwa);
                                     messageExist = false;
                                 }
                                 else
@@ -1024,12 +1024,12 @@ namespace TalveRo
                     }
                 }
             }
-            obj.Invoke((MethodInvoker)(() => { 
-                if (obj.button4.BackColor != Color.Green || obj.button4.Image != Properties.Resources.twotone_check_circle_white_24dp)
+            okno.Invoke((MethodInvoker)(() => { 
+                if (okno.button4.BackColor != Color.Green || okno.button4.Image != Properties.Resources.twotone_check_circle_white_24dp)
                 {
                     
-                    obj.button4.BackColor = Color.Green;
-                    obj.button4.Image = Properties.Resources.twotone_check_circle_white_24dp;
+                    okno.button4.BackColor = Color.Green;
+                    okno.button4.Image = Properties.Resources.twotone_check_circle_white_24dp;
                 }
             }));
         }
