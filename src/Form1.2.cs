@@ -174,7 +174,7 @@ namespace TalveRo
             niedokonczonaLinia = "";
 
             if (client.Connected){  
-                client.BeginReceive(state.buffer, 0, 256, 0, new AsyncCallback(ReceiveCallback), state);
+                client.BeginReceive(state.buffer, 0, StateObject.BufferSize, 0, new AsyncCallback(ReceiveCallback), state);
             }
             
             // TimeSpan(0, 0, 0, 6) is days, hours, minutes, seconds, so this waits 6 seconds for
@@ -218,7 +218,7 @@ namespace TalveRo
                         // The next read starts before this one is parsed. This read's bytes are
                         // already copied into state.sb, so refilling state.buffer does not change
                         // the text parsed below.
-                        handler.BeginReceive(state.buffer, 0, 256, 0, new AsyncCallback(ReceiveCallback), state);
+                        handler.BeginReceive(state.buffer, 0, StateObject.BufferSize, 0, new AsyncCallback(ReceiveCallback), state);
 
                         string content = niedokonczonaLinia + state.sb;
                         if (content.Length > 0) {
