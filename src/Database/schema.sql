@@ -1,4 +1,4 @@
--- Schema of the project cloud (the tables and columns SQL.cs and Form1.15.cs use).
+-- Schema of the project cloud (the tables and columns SQL.cs and Form1.KrokiSekwencjiIProjekt.cs use).
 -- Loaded by .ci/mariadb.sh; safe to load again.
 CREATE TABLE IF NOT EXISTS Users (
   ID INT AUTO_INCREMENT PRIMARY KEY,

@@ -1,5 +1,5 @@
 // Stand-in for the bus interface device: a plain TCP server, written from what TalveRo sends
-// and parses (Form1.2.cs StartClient/ReceiveCallback, Form1.10.cs rx_parse and the command
+// and parses (Form1.PolaczenieIKonfiguracja.cs StartClient/ReceiveCallback, Form1.OdbiorRamek.cs rx_parse and the command
 // builders). It is NOT the device: it only lets the program's own code run on a machine without one.
 //
 // Start:   dotnet run --project stubs/Interface -- [port=4210] [modules file=stubs/Interface/modules.txt]

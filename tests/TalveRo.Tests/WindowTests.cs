@@ -18,15 +18,15 @@ namespace TalveRo.Tests
             {
                 var oczekiwane = new (string pole, string tekst, string[] pozycje)[]
                 {
-                    ("tabPage1", "Komunikacja", null),                  // Form1.2.Designer.cs
-                    ("groupBox51", "Otwórz projekt", null),             // Form1.28.cs
-                    ("comboNetWyj1", null, new[] { "No reaction", "On", "Off", "Toggle" }), // Form1.29.cs
-                    ("comboNetRoleta1", null, new[] { "No reaction", "Close", "Open", "Stop", "STEP" }), // Form1.30.cs
-                    ("groupBoxKrok2", "Krok 2", null),                  // Form1.31.cs
-                    ("SterowanieRoletami", "Sterowanie roletami", null), // Form1.32.cs
-                    ("groupBox104", "Funkcja przejścia: ", null),       // Form1.3.Designer.cs
-                    ("E1_P1_Wy1", null, new[] { "No reaction", "On", "Off", "Toggle" }), // Form1-2.37.cs
-                    ("button4", "button4", null),                       // Form1.Designer.part10.cs
+                    ("tabPage1", "Komunikacja", null),                  // Form1.Designer.Part2.cs
+                    ("groupBox51", "Otwórz projekt", null),             // Form1.Designer.Part3.cs
+                    ("comboNetWyj1", null, new[] { "No reaction", "On", "Off", "Toggle" }), // Form1.Designer.Part4.cs
+                    ("comboNetRoleta1", null, new[] { "No reaction", "Close", "Open", "Stop", "STEP" }), // Form1.Designer.Part5.cs
+                    ("groupBoxKrok2", "Krok 2", null),                  // Form1.Designer.Part6.cs
+                    ("SterowanieRoletami", "Sterowanie roletami", null), // Form1.Designer.Part7.cs
+                    ("groupBox104", "Funkcja przejścia: ", null),       // Form1.Designer.Part8.cs
+                    ("E1_P1_Wy1", null, new[] { "No reaction", "On", "Off", "Toggle" }), // Form1.Designer.Part9.cs
+                    ("button4", "button4", null),                       // Form1.Designer.Part10.cs
                 };
                 foreach (var (pole, tekst, pozycje) in oczekiwane)
                 {

@@ -1,4 +1,4 @@
-// Left out of the build: these 125 handlers also stand in Form1.12-26.cs and Form1-Roletki.cs, and this copy
+// Left out of the build: these 125 handlers also stand in Form1's handler files and Form1-Roletki.cs, and this copy
 // writes into a settings buffer (option_GUI, Wyjscia, Roleta, Sekwencja2wy, ...) that no source holds.
 namespace TalveRo
 {
