@@ -211,12 +211,7 @@ namespace TalveRo
                       MessageBox.Show("NIE MA DOSTĘPU DO PORTU COM!", "UWAGA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                   }
 
-                  catch (ArgumentException ex)
-                  {
-                      MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                  }
-
-                  catch (System.IO.IOException ex)
+                  catch (Exception ex) when (ex is ArgumentException || ex is System.IO.IOException)
                   {
                       MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                   }

@@ -501,11 +501,7 @@ namespace TalveRo
                     MessageBox.Show("NIE MA DOSTĘPU DO PORTU COM!", "UWAGA", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 }
-                catch (ArgumentException)
-                {
-                    MessageBox.Show("Brak fizycznego portu COM", "Informacja");
-                }
-                catch (System.IO.IOException)
+                catch (Exception ex) when (ex is ArgumentException || ex is System.IO.IOException)
                 {
                     MessageBox.Show("Brak fizycznego portu COM", "Informacja");
                 }
