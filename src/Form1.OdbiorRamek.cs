@@ -573,105 +573,105 @@ namespace TalveRo
                         }
                     }
                 }
+                if (czesci[0] == "AT+FIND")
+                {
+                    int length = pola[0].Length;
+                    // poczatekId always works out to 8, the length of "AT+FIND=", e.g. "AT+FIND=3,<mac>,1"
+                    // gives id 3.
+                    int dlugoscId = length - 8;
+                    int rowIndex = 0;
+                    int poczatekId = length - dlugoscId;
+                    pola[0] = pola[0].Trim();
+                    rowIndex = Convert.ToInt16(pola[0].Substring(poczatekId));
+                    // Id 1 starts a new scan listing, so the grid is emptied. Grid rows, oConfigList
+                    // and oListaModulow are all indexed by id - 1, so ids must arrive in order 1, 2, 3
+                    // with no gaps.
+                    if (rowIndex == 1)
+                    {
+                        this.dataGridView1.Rows.Clear();
+                    }
+                    this.dataGridView1.Rows.Add(1);
+                    this.dataGridView1.Rows[rowIndex - 1].Cells[0].Value = rowIndex;
+                    this.dataGridView1.Rows[rowIndex - 1].Cells[1].Value = rowIndex;
+                    this.dataGridView1.Rows[rowIndex - 1].Cells[2].Value = pola[1];
+                    // Type codes 1 to 5 are turned into model names. Any other code stays as the raw
+                    // text and gets only the Ustawienia and OnLine branches.
+                    if (pola[2].Trim() == "1")
+                    {
+                        pola[2] = "PELBENIX Controller0806";
+                    }
+                    if (pola[2].Trim() == "2")
+                    {
+                        pola[2] = "PELBENIX Controller0806RTC";
+                    }
+                    if (pola[2].Trim() == "3")
+                    {
+                        pola[2] = "PELBENIX Roller Shutter0804";
+                    }
+                    if (pola[2].Trim() == "4")
+                    {
+                        pola[2] = "PELBENIX Controller0806T";
+                    }
+                    if (pola[2].Trim() == "5")
+                    {
+                        pola[2] = "DVA to PELBENIX";
+                    }
+                    this.dataGridView1.Rows[rowIndex - 1].Cells[3].Value = pola[2];
+                    // The model name is passed both as type and as description.
+                    this.Config_DodajModul(pola[1], pola[2], pola[2]);
+                    // The new module is built from the config entry at id - 1, so Config_DodajModul
+                    // must have appended it at that position.
+                    this.oListaModulow.Add(new Form1.Modul(rowIndex, this.oConfigList[rowIndex - 1].MAC, this.oConfigList[rowIndex - 1].TypModulu, this.oConfigList[rowIndex - 1].OpisModulu));
+                    this.oListaModulow[rowIndex - 1].FunkcjaNowaPustaLista();
+                    this.oListaModulow[rowIndex - 1].WejsciaNowaPustaLista();
+                    this.oListaModulow[rowIndex - 1].WejsciaListToFormularz();
+                    this.oListaModulow[rowIndex - 1].SekwencjaNowaPustaLista();
+                    // The tree is indexed by id, not id - 1. One top-level node must already sit ahead
+                    // of the modules so that module n lands at index n. Node Names carry "key=id" or
+                    // "key=id,item" so a node can be mapped back to its module.
+                    this.treeView1.Nodes.Add(this.oConfigList[rowIndex - 1].OpisModulu + " (ID=" + Convert.ToString(rowIndex) + ")").Name = "Modul=" + Convert.ToString(rowIndex);
+                    this.treeView1.Nodes[rowIndex].Nodes.Add("Ustawienia").Name = "Ustawienia=" + Convert.ToString(rowIndex);
+                    if (pola[2] == "PELBENIX Roller Shutter0804")
+                    {
+                        // Nodes[1] below is this Funkcje branch, because Ustawienia was added first at
+                        // index 0.
+                        this.treeView1.Nodes[rowIndex].Nodes.Add("Funkcje").Name = "Funkcje=" + Convert.ToString(rowIndex);
+                        for (int nrFunkcji = 1; nrFunkcji <= 16; nrFunkcji++)
+                        {
+                            this.treeView1.Nodes[rowIndex].Nodes[1].Nodes.Add("Funkcja " + Convert.ToString(nrFunkcji)).Name = "FunkcjaRoller=" + Convert.ToString(rowIndex) + "," + Convert.ToString(nrFunkcji);
+                        }
+                        this.treeView1.Nodes[rowIndex].Nodes.Add("Logika").Name = "Logiki=" + Convert.ToString(rowIndex);
+                    }
+                    if (pola[2] == "PELBENIX Controller0806" || pola[2] == "PELBENIX Controller0806RTC" || pola[2] == "PELBENIX Controller0806T")
+                    {
+                        this.treeView1.Nodes[rowIndex].Nodes.Add("Funkcje").Name = "Funkcje=" + Convert.ToString(rowIndex);
+                        for (int nrFunkcji = 1; nrFunkcji <= 16; nrFunkcji++)
+                        {
+                            // Controllers get 16 function nodes. Nodes[2] below is the Sekwencja
+                            // branch with 8 sequence nodes.
+                            this.treeView1.Nodes[rowIndex].Nodes[1].Nodes.Add("Funkcja " + Convert.ToString(nrFunkcji)).Name = "Funkcja=" + Convert.ToString(rowIndex) + "," + Convert.ToString(nrFunkcji);
+                        }
+                        this.treeView1.Nodes[rowIndex].Nodes.Add("Sekwencja").Name = "Sekwencje=" + Convert.ToString(rowIndex);
+                        for (int nrSekwencji = 1; nrSekwencji <= 8; nrSekwencji++)
+                        {
+                            this.treeView1.Nodes[rowIndex].Nodes[2].Nodes.Add("Sekwencje " + Convert.ToString(nrSekwencji)).Name = "Sekwencja=" + Convert.ToString(rowIndex) + "," + Convert.ToString(nrSekwencji);
+                        }
+                        this.treeView1.Nodes[rowIndex].Nodes.Add("Logika").Name = "Logiki=" + Convert.ToString(rowIndex);
+                    }
+                    if (pola[2] == "PELBENIX Controller0806RTC")
+                    {
+                        this.treeView1.Nodes[rowIndex].Nodes.Add("Czas").Name = "Czasy=" + Convert.ToString(rowIndex);
+                    }
+                    this.treeView1.Nodes[rowIndex].Nodes.Add("OnLine").Name = "OnLine=" + Convert.ToString(rowIndex);
+                    // Signalled only after the grid row, module lists and tree branch are all built.
+                    Wykonanie_Calego_Rx_Parse.Set();
+                }
             }
             catch
             {
                 // Dodaj_Bledna_Ramke's return value is shown as the running bad-frame count.
                 this.label132.Text = Convert.ToString(this.diagnostyka.Dodaj_Bledna_Ramke());
-            }
-            // This block sits outside the try, so a malformed AT+FIND frame throws out of rx_parse
-            // and Wykonanie_Calego_Rx_Parse is not signalled.
-            if (czesci[0] == "AT+FIND")
-            {
-                int length = pola[0].Length;
-                // poczatekId always works out to 8, the length of "AT+FIND=", e.g. "AT+FIND=3,<mac>,1"
-                // gives id 3.
-                int dlugoscId = length - 8;
-                int rowIndex = 0;
-                int poczatekId = length - dlugoscId;
-                pola[0] = pola[0].Trim();
-                rowIndex = Convert.ToInt16(pola[0].Substring(poczatekId));
-                // Id 1 starts a new scan listing, so the grid is emptied. Grid rows, oConfigList
-                // and oListaModulow are all indexed by id - 1, so ids must arrive in order 1, 2, 3
-                // with no gaps.
-                if (rowIndex == 1)
-                {
-                    this.dataGridView1.Rows.Clear();
-                }
-                this.dataGridView1.Rows.Add(1);
-                this.dataGridView1.Rows[rowIndex - 1].Cells[0].Value = rowIndex;
-                this.dataGridView1.Rows[rowIndex - 1].Cells[1].Value = rowIndex;
-                this.dataGridView1.Rows[rowIndex - 1].Cells[2].Value = pola[1];
-                // Type codes 1 to 5 are turned into model names. Any other code stays as the raw
-                // text and gets only the Ustawienia and OnLine branches.
-                if (pola[2].Trim() == "1")
-                {
-                    pola[2] = "PELBENIX Controller0806";
-                }
-                if (pola[2].Trim() == "2")
-                {
-                    pola[2] = "PELBENIX Controller0806RTC";
-                }
-                if (pola[2].Trim() == "3")
-                {
-                    pola[2] = "PELBENIX Roller Shutter0804";
-                }
-                if (pola[2].Trim() == "4")
-                {
-                    pola[2] = "PELBENIX Controller0806T";
-                }
-                if (pola[2].Trim() == "5")
-                {
-                    pola[2] = "DVA to PELBENIX";
-                }
-                this.dataGridView1.Rows[rowIndex - 1].Cells[3].Value = pola[2];
-                // The model name is passed both as type and as description.
-                this.Config_DodajModul(pola[1], pola[2], pola[2]);
-                // The new module is built from the config entry at id - 1, so Config_DodajModul
-                // must have appended it at that position.
-                this.oListaModulow.Add(new Form1.Modul(rowIndex, this.oConfigList[rowIndex - 1].MAC, this.oConfigList[rowIndex - 1].TypModulu, this.oConfigList[rowIndex - 1].OpisModulu));
-                this.oListaModulow[rowIndex - 1].FunkcjaNowaPustaLista();
-                this.oListaModulow[rowIndex - 1].WejsciaNowaPustaLista();
-                this.oListaModulow[rowIndex - 1].WejsciaListToFormularz();
-                this.oListaModulow[rowIndex - 1].SekwencjaNowaPustaLista();
-                // The tree is indexed by id, not id - 1. One top-level node must already sit ahead
-                // of the modules so that module n lands at index n. Node Names carry "key=id" or
-                // "key=id,item" so a node can be mapped back to its module.
-                this.treeView1.Nodes.Add(this.oConfigList[rowIndex - 1].OpisModulu + " (ID=" + Convert.ToString(rowIndex) + ")").Name = "Modul=" + Convert.ToString(rowIndex);
-                this.treeView1.Nodes[rowIndex].Nodes.Add("Ustawienia").Name = "Ustawienia=" + Convert.ToString(rowIndex);
-                if (pola[2] == "PELBENIX Roller Shutter0804")
-                {
-                    // Nodes[1] below is this Funkcje branch, because Ustawienia was added first at
-                    // index 0.
-                    this.treeView1.Nodes[rowIndex].Nodes.Add("Funkcje").Name = "Funkcje=" + Convert.ToString(rowIndex);
-                    for (int nrFunkcji = 1; nrFunkcji <= 16; nrFunkcji++)
-                    {
-                        this.treeView1.Nodes[rowIndex].Nodes[1].Nodes.Add("Funkcja " + Convert.ToString(nrFunkcji)).Name = "FunkcjaRoller=" + Convert.ToString(rowIndex) + "," + Convert.ToString(nrFunkcji);
-                    }
-                    this.treeView1.Nodes[rowIndex].Nodes.Add("Logika").Name = "Logiki=" + Convert.ToString(rowIndex);
-                }
-                if (pola[2] == "PELBENIX Controller0806" || pola[2] == "PELBENIX Controller0806RTC" || pola[2] == "PELBENIX Controller0806T")
-                {
-                    this.treeView1.Nodes[rowIndex].Nodes.Add("Funkcje").Name = "Funkcje=" + Convert.ToString(rowIndex);
-                    for (int nrFunkcji = 1; nrFunkcji <= 16; nrFunkcji++)
-                    {
-                        // Controllers get 16 function nodes. Nodes[2] below is the Sekwencja
-                        // branch with 8 sequence nodes.
-                        this.treeView1.Nodes[rowIndex].Nodes[1].Nodes.Add("Funkcja " + Convert.ToString(nrFunkcji)).Name = "Funkcja=" + Convert.ToString(rowIndex) + "," + Convert.ToString(nrFunkcji);
-                    }
-                    this.treeView1.Nodes[rowIndex].Nodes.Add("Sekwencja").Name = "Sekwencje=" + Convert.ToString(rowIndex);
-                    for (int nrSekwencji = 1; nrSekwencji <= 8; nrSekwencji++)
-                    {
-                        this.treeView1.Nodes[rowIndex].Nodes[2].Nodes.Add("Sekwencje " + Convert.ToString(nrSekwencji)).Name = "Sekwencja=" + Convert.ToString(rowIndex) + "," + Convert.ToString(nrSekwencji);
-                    }
-                    this.treeView1.Nodes[rowIndex].Nodes.Add("Logika").Name = "Logiki=" + Convert.ToString(rowIndex);
-                }
-                if (pola[2] == "PELBENIX Controller0806RTC")
-                {
-                    this.treeView1.Nodes[rowIndex].Nodes.Add("Czas").Name = "Czasy=" + Convert.ToString(rowIndex);
-                }
-                this.treeView1.Nodes[rowIndex].Nodes.Add("OnLine").Name = "OnLine=" + Convert.ToString(rowIndex);
-                // Signalled only after the grid row, module lists and tree branch are all built.
+                // A malformed AT+FIND reply lands here too, and the next scan reply is still let through.
                 Wykonanie_Calego_Rx_Parse.Set();
             }
         }

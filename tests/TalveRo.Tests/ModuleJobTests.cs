@@ -157,6 +157,12 @@ namespace TalveRo.Tests
             p.Receive("ERROR=AT+Foo");
             Assert.Equal("1", p.Do(() => p.Get<Label>("label132").Text));
             p.Receive("O=x");
+            // A garbled scan reply is a bad frame too, and the next reply is let through.
+            var parsed = (System.Threading.AutoResetEvent)typeof(Form1).GetField("Wykonanie_Calego_Rx_Parse", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            parsed.Reset();
+            p.Receive("AT+Find=3");
+            Assert.True(parsed.WaitOne(0));
+            parsed.Set();
             p.Do(() =>
             {
                 string log = p.Get<RichTextBox>("richTextBox1").Text;
@@ -164,8 +170,8 @@ namespace TalveRo.Tests
                 Assert.Contains("O=1,1,0,0,0,0,0", log);
                 Assert.Contains("00000002 | ", log);
                 Assert.Contains("ERROR=AT+FOO", log);
-                Assert.Equal(2, p.Form.diagnostyka.BledneRamki);
-                Assert.Equal("2", p.Get<Label>("label132").Text);
+                Assert.Equal(3, p.Form.diagnostyka.BledneRamki);
+                Assert.Equal("3", p.Get<Label>("label132").Text);
             });
         }
 
