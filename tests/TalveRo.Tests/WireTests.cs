@@ -30,6 +30,7 @@ namespace TalveRo.Tests
         public void ScanListsTheStandInsModules()
         {
             p.Connect(com: false);
+            p.Modules(1, 2);
             int messages = p.Messages.Count;
             p.Click("SzukajModulow_Click");
             p.WaitFor(() => !p.Get<Timer>("timer2").Enabled && p.Form.oListaModulow.Count == 5, 40);
