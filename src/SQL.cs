@@ -219,7 +219,7 @@ namespace TalveRo
                 using (var cmd1 = new MySqlCommand(querry2, cn))
                 {
                     cmd1.Parameters.Add("@fileEx", MySqlDbType.Int32).Value = userId;
-                    cmd1.Parameters.Add("@fileid", MySqlDbType.Int32).Value = projectId;
+                    cmd1.Parameters.Add("@fileid", MySqlDbType.Int32).Value = projectId2;
                     licznik += Convert.ToInt32(await cmd1.ExecuteScalarAsync());
                 }
 
@@ -271,7 +271,7 @@ namespace TalveRo
         public static async Task UploadProject(List<ProjectFile> project, string owner, string projectName)
         {
             int ownerID = await GetAnyUserId(owner);
-            int projectID = await GetProjectID(projectName);
+            int projectID = await GetProjectID(projectName, owner);
             List<string> files = new List<string>();
             List<int> projectsID = new List<int>();
             List<DateTime> projectsEditTime = new List<DateTime>();
@@ -665,10 +665,12 @@ namespace TalveRo
             using (var cn = GetConnection())
             {
                 await cn.OpenAsync();
-                string querryProjectID = "SELECT ID FROM Files WHERE FileName=@fname";
+                // Of projects with one name, the user's own come first, then those shared with the user.
+                string querryProjectID = "SELECT ID FROM Files WHERE FileName=@fname ORDER BY Owner<>@user, ID NOT IN (SELECT Project FROM Shares WHERE Customer=@user)";
                 using (var cmdID = new MySqlCommand(querryProjectID, cn))
                 {
                     cmdID.Parameters.AddWithValue("@fname", projectName);
+                    cmdID.Parameters.AddWithValue("@user", idActualUser);
                     id = Convert.ToInt32(await cmdID.ExecuteScalarAsync());
                 }
             }
@@ -860,7 +862,7 @@ namespace TalveRo
 
         public static async Task DeleteShare(string projectName, string owner, bool sharedBy)
         {
-            var projektId = await GetProjectID(projectName);
+            var projektId = await GetProjectID(projectName, owner);
             using (MySqlConnection cn = GetConnection())
             {
                 string querry = string.Empty;

@@ -211,16 +211,20 @@ namespace TalveRo.Tests
         }
 
         [Fact]
-        public async Task UdostepnienieIUsuniecieUdostepnienia()
+        public void UdostepnienieIUsuniecieUdostepnienia() => NaWatkuOkna(async () =>
         {
+            // jan has his own, older Biuro; sharing anna's twice gives one share, of anna's.
+            Sql("INSERT INTO Files(FileName,Owner,EditTime) VALUES('Biuro',2,'2025-12-01 09:00:00')");
             DoChmury("Biuro", "Recepcja", t1);
             await SQL.AddFriend("jan");
             await SQL.ShareProject("Biuro", "jan", t1.ToString());
+            await SQL.ShareProject("Biuro", "jan", t1.ToString());
+            Assert.Equal(Sql("SELECT ID FROM Files WHERE Owner=1"), Sql("SELECT Project FROM Shares"));
             Assert.Equal(new[] { "Biuro" }, (await SQL.GetProjectSharesList(1, 2))[0]);
             Assert.Equal(new[] { "anna" }, (await SQL.GetProjectSharesList(0, 2))[4]);
             await SQL.DeleteShare("Biuro", "anna", 2);
             Assert.Empty((await SQL.GetProjectSharesList(1, 2))[0]);
-        }
+        });
 
         [Fact]
         public async Task DodanieIUsuniecieZnajomego()
